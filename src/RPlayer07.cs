@@ -1,0 +1,5 @@
+/// <summary>
+/// Raid companion 07, on the object RPlayer07.
+/// </summary>
+public class RPlayer07 : RPlayer {
+}

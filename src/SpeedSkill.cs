@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// The speed-up skill; the inventory holds a reference to it.
+/// </summary>
+public class SpeedSkill : MonoBehaviour {
+}
