@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 // The scene and the saved values are the engine's, one at a time: tests run one after another.
@@ -15,6 +14,9 @@ static class Play
 
     public static string Run(params string[] commands)
     {
-        return commands.Select(Commands.Run).LastOrDefault();
+        string said = null;
+        foreach (var command in commands)
+            said = Commands.Run(command);
+        return said;
     }
 }
