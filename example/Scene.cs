@@ -129,10 +129,12 @@ public static class Scene
             return new AudioClip { name = field.Name };
         if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))
             return null;
-        var obj = Engine.Objects.FirstOrDefault(o => o.name == field.Name);
+        // Each skill button has its own cooldown slider: "Skill_Axe Skillcool" and so on.
+        var name = field.Name == "Skillcool" ? field.DeclaringType.Name + " " + field.Name : field.Name;
+        var obj = Engine.Objects.FirstOrDefault(o => o.name == name);
         if (obj == null)
         {
-            obj = new GameObject(field.Name);
+            obj = new GameObject(name);
             // Panels, icons and warnings that the scripts switch on start hidden, as in the scene.
             obj.SetActive(type != typeof(GameObject));
         }

@@ -6390,4 +6390,65 @@ public partial class Skill_Manager : MonoBehaviour {
 		sp.isWindow03 = false;
 		
 	}
+
+	// The change prompts for the second slot: that prompt's window shows and nothing is saved.
+	void Skill01_change_info_Slot2()
+	{
+		Skill01_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill02_change_info_Slot2()
+	{
+		Skill02_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill03_change_info_Slot2()
+	{
+		Skill03_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill04_change_info_Slot2()
+	{
+		Skill04_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill05_change_info_Slot2()
+	{
+		Skill05_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill06_change_info_Slot2()
+	{
+		Skill06_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill07_change_info_Slot2()
+	{
+		Skill07_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill08_change_info_Slot2()
+	{
+		Skill08_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill09_change_info_Slot2()
+	{
+		Skill09_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill10_change_info_Slot2()
+	{
+		Skill10_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill11_change_info_Slot2()
+	{
+		Skill11_change_Window_Slot2.SetActive(true);
+	}
+
+	void Skill12_change_info_Slot2()
+	{
+		Skill12_change_Window_Slot2.SetActive(true);
+	}
     }

@@ -7,6 +7,69 @@ using DG.Tweening;
 
 public partial class Skill_Manager : MonoBehaviour
 { 
+    public Start_Point sp;
+
+    // The skill picked in the skill window, 1 to 12; Slot01 and Slot02 put it into a slot.
+    public int choice;
+
+    // Slot 1 and slot 2 icons of skills 1 to 12.
+    public GameObject Skill01;
+    public GameObject Skill02;
+    public GameObject Skill03;
+    public GameObject Skill04;
+    public GameObject Skill05;
+    public GameObject Skill06;
+    public GameObject Skill07;
+    public GameObject Skill08;
+    public GameObject Skill09;
+    public GameObject Skill10;
+    public GameObject Skill11;
+    public GameObject Skill12;
+    public GameObject Skill01_slot2;
+    public GameObject Skill02_slot2;
+    public GameObject Skill03_slot2;
+    public GameObject Skill04_slot2;
+    public GameObject Skill05_slot2;
+    public GameObject Skill06_slot2;
+    public GameObject Skill07_slot2;
+    public GameObject Skill08_slot2;
+    public GameObject Skill09_slot2;
+    public GameObject Skill10_slot2;
+    public GameObject Skill11_slot2;
+    public GameObject Skill12_slot2;
+
+    public GameObject null_Skill01;
+    public GameObject null_Skill02;
+    public GameObject null01_Select_Arrow;
+    public GameObject null02_Select_Arrow;
+    public GameObject Cancel_Plate;
+
+    // The change prompts' windows, one a skill and slot.
+    public GameObject Skill01_change_Window;
+    public GameObject Skill02_change_Window;
+    public GameObject Skill03_change_Window;
+    public GameObject Skill04_change_Window;
+    public GameObject Skill05_change_Window;
+    public GameObject Skill06_change_Window;
+    public GameObject Skill07_change_Window;
+    public GameObject Skill08_change_Window;
+    public GameObject Skill09_change_Window;
+    public GameObject Skill10_change_Window;
+    public GameObject Skill11_change_Window;
+    public GameObject Skill12_change_Window;
+    public GameObject Skill01_change_Window_Slot2;
+    public GameObject Skill02_change_Window_Slot2;
+    public GameObject Skill03_change_Window_Slot2;
+    public GameObject Skill04_change_Window_Slot2;
+    public GameObject Skill05_change_Window_Slot2;
+    public GameObject Skill06_change_Window_Slot2;
+    public GameObject Skill07_change_Window_Slot2;
+    public GameObject Skill08_change_Window_Slot2;
+    public GameObject Skill09_change_Window_Slot2;
+    public GameObject Skill10_change_Window_Slot2;
+    public GameObject Skill11_change_Window_Slot2;
+    public GameObject Skill12_change_Window_Slot2;
+
     //skillPlay:
     //↑ 플레이어가 플레이 할 때의 장착한 스킬 이벤트를 모아놓은 스크립트입니다.
     public void Slot01()
@@ -6531,5 +6594,67 @@ public partial class Skill_Manager : MonoBehaviour
         Cancel_Plate.SetActive(false);
         // This is cleared on the change-prompt path too, not only after a skill is saved.
         sp.isWindow03 = false;
+    }
+
+    // The change prompts: the slot already holds another skill, so that prompt's window shows
+    // and nothing is saved.
+    void Skill01_change_info()
+    {
+        Skill01_change_Window.SetActive(true);
+    }
+
+    void Skill02_change_info()
+    {
+        Skill02_change_Window.SetActive(true);
+    }
+
+    void Skill03_change_info()
+    {
+        Skill03_change_Window.SetActive(true);
+    }
+
+    void Skill04_change_info()
+    {
+        Skill04_change_Window.SetActive(true);
+    }
+
+    void Skill05_change_info()
+    {
+        Skill05_change_Window.SetActive(true);
+    }
+
+    void Skill06_change_info()
+    {
+        Skill06_change_Window.SetActive(true);
+    }
+
+    void Skill07_change_info()
+    {
+        Skill07_change_Window.SetActive(true);
+    }
+
+    void Skill08_change_info()
+    {
+        Skill08_change_Window.SetActive(true);
+    }
+
+    void Skill09_change_info()
+    {
+        Skill09_change_Window.SetActive(true);
+    }
+
+    void Skill10_change_info()
+    {
+        Skill10_change_Window.SetActive(true);
+    }
+
+    void Skill11_change_info()
+    {
+        Skill11_change_Window.SetActive(true);
+    }
+
+    void Skill12_change_info()
+    {
+        Skill12_change_Window.SetActive(true);
     }
 }
