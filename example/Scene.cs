@@ -24,6 +24,9 @@ public static class Scene
         ["HP_potion02"] = new[] { "HP_P02", "HP_P02 (1)" },
     };
 
+    /// <summary>Scripts whose Awake looks up their object's Animator: the captives and the prisoner.</summary>
+    static readonly string[] Animated = { "char01", "char02", "char03", "Prisner" };
+
     /// <summary>The third potion's buttons: their script is not in the game.</summary>
     static readonly string[] EmptyObjects = { "HP_P03", "HP_P03 (1)" };
 
@@ -58,6 +61,8 @@ public static class Scene
                 var obj = new GameObject(name);
                 if (type == typeof(StageStart) || typeof(Player).IsAssignableFrom(type))
                     obj.tag = type.Name;
+                if (Animated.Contains(type.Name))
+                    obj.AddComponent<Animator>();
                 var script = (MonoBehaviour)Add(obj, type);
                 placed.Add(script);
                 if (!scripts.ContainsKey(type))

@@ -3,8 +3,8 @@ using UnityEngine;
 /// <summary>
 /// One healing-potion button. SkillButton is the entry for both the UI press and the C key.
 /// HPUpSkill heals whichever hero's play flag is set, caps every hero at their equipment-boosted
-/// maximum, spends one potion, and starts a cooldown that the HP_P02 and HP_P03 buttons are told to
-/// share.
+/// maximum, spends one potion, and starts a cooldown that its twin and the HP_P02 and HP_P03 buttons
+/// are told to share.
 /// </summary>
 public class HP_potion01 : MonoBehaviour
 {
@@ -121,11 +121,13 @@ public class HP_potion01 : MonoBehaviour
     // one potion every 3 seconds.
     skillCool();
 
-    // These four objects are looked up by exact scene name, including the " (1)" suffix, on every
+    // These objects are looked up by exact scene name, including the " (1)" suffix, on every
     // use. GameObject.Find returns null when no active object has that name. The SendMessage call
     // on that null then throws, and nothing below runs: no heal, no potion spent, but this
     // button's own cooldown has already started. Each object is asked to run a method named
     // skillCool, which is what makes the cooldown shared.
+    GameObject.Find("HP_P01").SendMessage("skillCool");
+    GameObject.Find("HP_P01 (1)").SendMessage("skillCool");
     GameObject.Find("HP_P02").SendMessage("skillCool");
     GameObject.Find("HP_P02 (1)").SendMessage("skillCool");
     GameObject.Find("HP_P03").SendMessage("skillCool");

@@ -153,13 +153,15 @@ public class HP_potion02 : MonoBehaviour {
 	void HPUpSkill()	{
 
 		// The shared cooldown starts before any healing. If one of the Find calls below fails,
-		// this button is already locked, but no heal happens and no potion is spent. The four
+		// this button is already locked, but no heal happens and no potion is spent. The six
 		// names must match objects in the scene, and each must have a method named skillCool.
 		// GameObject.Find only returns active objects and returns null otherwise, so a missing or
 		// inactive object makes the SendMessage call throw.
 		skillCool ();
-		// The other potion buttons are found by object name; "HP_P01 (1)" and "HP_P03 (1)" include
-		// the space and brackets exactly.
+		// The potion buttons, this one's twin too, are found by object name; "HP_P01 (1)" and
+		// "HP_P03 (1)" include the space and brackets exactly.
+		GameObject.Find ("HP_P02").SendMessage ("skillCool");
+		GameObject.Find ("HP_P02 (1)").SendMessage ("skillCool");
 		GameObject.Find ("HP_P01").SendMessage ("skillCool");
 		GameObject.Find ("HP_P01 (1)").SendMessage ("skillCool");
 		GameObject.Find ("HP_P03").SendMessage ("skillCool");
