@@ -52,7 +52,7 @@ public static class Scene
         var types = scriptTypes = typeof(StageStart).Assembly.GetTypes().Concat(new[] { typeof(UIJoystick) })
             .Where(t => t.IsSubclassOf(typeof(MonoBehaviour)) && !t.IsAbstract).OrderBy(t => t.Name, StringComparer.Ordinal).ToList();
         var placed = new List<MonoBehaviour>();
-        foreach (var type in types)
+        foreach (var type in types.Where(t => !Prefabs.ContainsKey(t.Name)))
             foreach (var name in ObjectNames.TryGetValue(type.Name, out var names) ? names : new[] { type.Name })
             {
                 var obj = new GameObject(name);

@@ -163,7 +163,7 @@ namespace UnityEngine
     {
         public void Invoke(string methodName, float time)
         {
-            Engine.invokes.Add(new Engine.Pending { owner = this, method = methodName, due = Engine.time + time });
+            Engine.invokes.Add(new Engine.Pending { owner = this, method = methodName, due = Math.Round(Engine.time + time, 6) });
         }
 
         public void CancelInvoke(string methodName)
