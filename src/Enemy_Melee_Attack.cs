@@ -3,6 +3,117 @@ using UnityEngine.UI;
 
 public partial class Enemy_Melee_Attack : MonoBehaviour
 {
+	public Start_Point sp;
+	public Enemy_Manager EnemyMgr;
+
+	public float HP;
+	public int Armor;
+	public int GuardActivate;
+	public int EvasionActivate;
+	// Armour factor of every hit: the Inspector's value until an axe hit sets it to 0.7.
+	public float AxeSkill;
+	public float EnemySpeed;
+	public float maxDist;
+	private float dist;
+
+	private int Guard;
+	private int Evasion;
+	private int Critical;
+	private float Damage;
+	private int ClubSkill;
+	private int SwordSkill;
+	private float player01Damage;
+	private float player02Damage;
+	private float player03Damage;
+	private float player04Damage;
+	private float player05Damage;
+	private float player06Damage;
+	private float player07Damage;
+	private float player08Damage;
+	private float player09Damage;
+	private float player10Damage;
+	private float player11Damage;
+	private float player12Damage;
+	private float player13Damage;
+
+	private int P_hp;
+	public UISlider P_HPBar;
+	public UISlider P_HPBar2;
+	public UILabel P_HP_Label;
+
+	public AudioClip GuardSound;
+	public AudioClip EvasionSound;
+	public AudioClip CrawDamageSound;
+	public AudioClip BlowDamageSound;
+	public AudioClip PoisonDamageSound;
+	public AudioClip ShieldDamageSound;
+
+	public GameObject Debuff_Axe;
+	public GameObject Debuff_Club;
+	public GameObject Debuff_Cut;
+	public GameObject Debuff_Poison;
+	private bool Stun;
+	public GameObject Stun_img;
+	public GameObject Aleart;
+
+	// A skill's weapon copy is tagged with its skill's weapon; each tag has its own hit.
+	void OnCollisionEnter2D(Collision2D other)
+	{
+		if (other.gameObject.CompareTag("Axe"))
+		{
+			AxeHit();
+		}
+		if (other.gameObject.CompareTag("Club"))
+		{
+			ClubHit();
+		}
+		if (other.gameObject.CompareTag("Sword"))
+		{
+			SwordHit();
+		}
+		if (other.gameObject.CompareTag("Dagger"))
+		{
+			DaggerHit();
+		}
+		if (other.gameObject.CompareTag("Shield"))
+		{
+			ShieldHit();
+		}
+	}
+
+	// Every landed hit calls it before HP drops; no line of the first commit says what more it
+	// does, so its body is empty.
+	void Damaging()
+	{
+	}
+
+	// The timed restores: each switches off what its hit switched on.
+	void normal_Axe()
+	{
+		Debuff_Axe.SetActive(false);
+	}
+
+	void normal_Club()
+	{
+		Debuff_Club.SetActive(false);
+	}
+
+	void normal_Sword()
+	{
+		Debuff_Cut.SetActive(false);
+	}
+
+	void Poison_false()
+	{
+		Debuff_Poison.SetActive(false);
+	}
+
+	void Stun_false()
+	{
+		Stun = false;
+		Stun_img.gameObject.SetActive(false);
+	}
+
 	/// <summary>
 	/// Resolves one axe strike against every active party slot, 1 through 13, in fixed order. Each
 	/// slot is handled the same way: a guard roll, then an evasion roll, then damage, the axe
