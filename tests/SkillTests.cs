@@ -3,22 +3,9 @@ using Xunit;
 
 public class SkillTests
 {
-    // Play.Run(a, b, ...) runs only its last command (Select then LastOrDefault skips the others), so one at a time.
-    static void Start(params string[] commands)
-    {
-        Play.Start();
-        Do(commands);
-    }
-
-    static void Do(params string[] commands)
-    {
-        foreach (var command in commands)
-            Play.Run(command);
-    }
-
     static void Hero(string mp)
     {
-        Start("set Start_Point player01_Play true", "prefs Player01_MP " + mp, "prefs Player01_MaxMP 200.0",
+        Play.Start("set Start_Point player01_Play true", "prefs Player01_MP " + mp, "prefs Player01_MaxMP 200.0",
             "prefs Player01_Skill_Cool 1.0");
     }
 
@@ -30,7 +17,7 @@ public class SkillTests
     [Fact]
     public void TwoSkillsGoIntoTheTwoSlots()
     {
-        Start("set Start_Point player01_Play true", "set Start_Point isWindow03 true",
+        Play.Start("set Start_Point player01_Play true", "set Start_Point isWindow03 true",
             "set Skill_Manager choice 3", "click Skill_Manager Slot01", "set Skill_Manager choice 5", "click Skill_Manager Slot02");
         Assert.Equal("01Skill = 3", Play.Run("get 01Skill"));
         Assert.Equal("01Skill_Slot2 = 5", Play.Run("get 01Skill_Slot2"));
@@ -42,7 +29,7 @@ public class SkillTests
     [Fact]
     public void ASkillPutInOneSlotLeavesTheOther()
     {
-        Start("set Start_Point player01_Play true", "set Skill_Manager choice 4", "click Skill_Manager Slot02",
+        Play.Start("set Start_Point player01_Play true", "set Skill_Manager choice 4", "click Skill_Manager Slot02",
             "click Skill_Manager Slot01");
         Assert.Equal("01Skill = 4", Play.Run("get 01Skill"));
         Assert.Equal("01Skill_Slot2 = 0", Play.Run("get 01Skill_Slot2"));
@@ -55,7 +42,7 @@ public class SkillTests
     [Fact]
     public void ASlotHoldingAnotherSkillOpensThePromptAndSavesNothing()
     {
-        Start("set Start_Point player02_Play true", "prefs 02Skill 3", "prefs 02Skill_Slot2 5",
+        Play.Start("set Start_Point player02_Play true", "prefs 02Skill 3", "prefs 02Skill_Slot2 5",
             "set Skill_Manager choice 7", "click Skill_Manager Slot01", "click Skill_Manager Slot02");
         Assert.Equal("02Skill = 3", Play.Run("get 02Skill"));
         Assert.Equal("02Skill_Slot2 = 5", Play.Run("get 02Skill_Slot2"));
@@ -100,10 +87,10 @@ public class SkillTests
     public void TheCooldownBlocksCastsUntilItRunsOut()
     {
         Hero("100.0");
-        Do("click Skill_Poison SkillButton", "wait 1", "click Skill_Poison SkillButton");
+        Play.Run("click Skill_Poison SkillButton", "wait 1", "click Skill_Poison SkillButton");
         Assert.Equal("Player01_MP = 80", Play.Run("get Player01_MP"));
         Assert.Equal(1 - 5.02f / 6, Value(Play.Run("show Skill_Poison Skillcool")), 4);
-        Do("wait 5.02", "click Skill_Poison SkillButton");
+        Play.Run("wait 5.02", "click Skill_Poison SkillButton");
         Assert.Equal("Player01_MP = 60", Play.Run("get Player01_MP"));
     }
 
