@@ -38,9 +38,9 @@ public partial class inven_Button : MonoBehaviour
                 Weapon05_01_Upgrade_Player("Player03", 0.6f, 0.5f, 0.8f);
             }
 
-            if (SP.player05_Play)
+            if (SP.player04_Play)
             {
-                Weapon05_01_Upgrade_Player("Player05", 1.2f, 1.1f, 1.4f);
+                Weapon05_01_Upgrade_Player("Player04", 1.2f, 1.1f, 1.4f);
             }
 
             if (SP.player05_Play)

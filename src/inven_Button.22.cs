@@ -272,73 +272,73 @@ public partial class inven_Button : MonoBehaviour
                 }
             }
 
-            if (SP.player05_Play == true)
+            if (SP.player04_Play == true)
             {
-                // Player05 follows the same rules, with keys prefixed "Player05_".
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 >= 6)
+                // Player04 follows the same rules, with keys prefixed "Player04_".
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 >= 6)
                 {
                     if (Up >= Chance_high)
                     {
-                        SecurityPlayerPrefs.SetInt("Player05_ATT", SecurityPlayerPrefs.GetInt("Player05_ATT") + 10);
-                        SecurityPlayerPrefs.SetInt("Player05_Weapon05_02_Grade", SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") + 1);
-                        Weapon05_02_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1);
-                        SecurityPlayerPrefs.SetInt("Player05_ATT_PLUS", 80);
+                        SecurityPlayerPrefs.SetInt("Player04_ATT", SecurityPlayerPrefs.GetInt("Player04_ATT") + 10);
+                        SecurityPlayerPrefs.SetInt("Player04_Weapon05_02_Grade", SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") + 1);
+                        Weapon05_02_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1);
+                        SecurityPlayerPrefs.SetInt("Player04_ATT_PLUS", 80);
 
-                        if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 >= 10)
+                        if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 >= 10)
                         {
-                            SecurityPlayerPrefs.SetInt("Player05_ATT_PLUS", 160);
+                            SecurityPlayerPrefs.SetInt("Player04_ATT_PLUS", 160);
                         }
                     }
                     else
                     {
-                        SecurityPlayerPrefs.SetInt("Player05_ATT", 0);
+                        SecurityPlayerPrefs.SetInt("Player04_ATT", 0);
                         weapon05_02_EQUIP.SetActive(false);
-                        SecurityPlayerPrefs.SetInt("Player05_Weapon05_02_Grade", 0);
-                        SecurityPlayerPrefs.SetInt("Player05_ATT_PLUS", 0);
+                        SecurityPlayerPrefs.SetInt("Player04_Weapon05_02_Grade", 0);
+                        SecurityPlayerPrefs.SetInt("Player04_ATT_PLUS", 0);
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 <= 5)
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
-                        SecurityPlayerPrefs.SetInt("Player05_ATT", SecurityPlayerPrefs.GetInt("Player05_ATT") + 10);
-                        SecurityPlayerPrefs.SetInt("Player05_Weapon05_02_Grade", SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") + 1);
-                        Weapon05_02_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1);
+                        SecurityPlayerPrefs.SetInt("Player04_ATT", SecurityPlayerPrefs.GetInt("Player04_ATT") + 10);
+                        SecurityPlayerPrefs.SetInt("Player04_Weapon05_02_Grade", SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") + 1);
+                        Weapon05_02_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1);
                     }
                     else
                     {
-                        SecurityPlayerPrefs.SetInt("Player05_ATT", 0);
+                        SecurityPlayerPrefs.SetInt("Player04_ATT", 0);
                         weapon05_02_EQUIP.SetActive(false);
-                        SecurityPlayerPrefs.SetInt("Player05_Weapon05_02_Grade", 0);
-                        SecurityPlayerPrefs.SetInt("Player05_ATT_PLUS", 0);
+                        SecurityPlayerPrefs.SetInt("Player04_Weapon05_02_Grade", 0);
+                        SecurityPlayerPrefs.SetInt("Player04_ATT_PLUS", 0);
                     }
                 }
 
-                // Same ascending override ladder for Player05_Hit.
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 <= 1)
+                // Same ascending override ladder for Player04_Hit.
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 <= 1)
                 {
-                    SecurityPlayerPrefs.SetInt("Player05_Hit", 0);
+                    SecurityPlayerPrefs.SetInt("Player04_Hit", 0);
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 >= 2)
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 >= 2)
                 {
-                    SecurityPlayerPrefs.SetInt("Player05_Hit", 4);
+                    SecurityPlayerPrefs.SetInt("Player04_Hit", 4);
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 >= 4)
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 >= 4)
                 {
-                    SecurityPlayerPrefs.SetInt("Player05_Hit", 8);
+                    SecurityPlayerPrefs.SetInt("Player04_Hit", 8);
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 >= 6)
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 >= 6)
                 {
-                    SecurityPlayerPrefs.SetInt("Player05_Hit", 12);
+                    SecurityPlayerPrefs.SetInt("Player04_Hit", 12);
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 >= 8)
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 >= 8)
                 {
-                    SecurityPlayerPrefs.SetInt("Player05_Hit", 16);
+                    SecurityPlayerPrefs.SetInt("Player04_Hit", 16);
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 >= 10)
+                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 >= 10)
                 {
-                    SecurityPlayerPrefs.SetInt("Player05_Hit", 20);
+                    SecurityPlayerPrefs.SetInt("Player04_Hit", 20);
                 }
             }
 

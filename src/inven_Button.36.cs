@@ -52,7 +52,7 @@ public partial class inven_Button : MonoBehaviour
                         // new grade.
                         SecurityPlayerPrefs.SetInt("Player01_boots03_Grade", SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") + 1);
                         // Shows the grade after the upgrade, e.g. stored 8 becomes "+7".
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") - 1);
 
                         // Speed is written as a fixed value, not added. Successive successes from
                         // +7 to +9 therefore leave it at 2.65 for this character, and only the +10
@@ -104,7 +104,7 @@ public partial class inven_Button : MonoBehaviour
                         // changes only when a success reaches +7 or higher.
                         SecurityPlayerPrefs.SetInt("Player01_boots_DEF", SecurityPlayerPrefs.GetInt("Player01_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player01_boots03_Grade", SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -140,7 +140,7 @@ public partial class inven_Button : MonoBehaviour
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player01_HP") / (SecurityPlayerPrefs.GetFloat("Player01_MaxHP") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_neck"));
                 // Shows the total maximum divided by 10, so a total of 1450 reads "/145". The
                 // division is in float, so a total of 1455 reads "/145.5".
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player01_MaxHP") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player01_MaxHP") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player01_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player02
@@ -154,7 +154,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player02_boots_DEF", SecurityPlayerPrefs.GetInt("Player02_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player02_boots03_Grade", SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") - 1);
 
                         // 2.45 is this character's 2.3 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player02_MoveSpeed", 2.45f);
@@ -186,7 +186,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player02_boots_DEF", SecurityPlayerPrefs.GetInt("Player02_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player02_boots03_Grade", SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -209,7 +209,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player02_HP") / (SecurityPlayerPrefs.GetFloat("Player02_MaxHP") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player02_HP") / (SecurityPlayerPrefs.GetFloat("Player02_MaxHP") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player02_MaxHP") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player02_MaxHP") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player02_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player03
@@ -223,7 +223,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player03_boots_DEF", SecurityPlayerPrefs.GetInt("Player03_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player03_boots03_Grade", SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") - 1);
 
                         // 2.85 is this character's 2.7 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player03_MoveSpeed", 2.85f);
@@ -254,7 +254,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player03_boots_DEF", SecurityPlayerPrefs.GetInt("Player03_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player03_boots03_Grade", SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -277,7 +277,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player03_HP") / (SecurityPlayerPrefs.GetFloat("Player03_MaxHP") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player03_HP") / (SecurityPlayerPrefs.GetFloat("Player03_MaxHP") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player03_MaxHP") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player03_MaxHP") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player03_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player04
@@ -290,7 +290,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player04_boots_DEF", SecurityPlayerPrefs.GetInt("Player04_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player04_boots03_Grade", SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") - 1);
 
                         // 2.75 is this character's 2.6 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player04_MoveSpeed", 2.75f);
@@ -322,7 +322,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player04_boots_DEF", SecurityPlayerPrefs.GetInt("Player04_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player04_boots03_Grade", SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -345,7 +345,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player04_HP") / (SecurityPlayerPrefs.GetFloat("Player04_MaxHP") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player04_HP") / (SecurityPlayerPrefs.GetFloat("Player04_MaxHP") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player04_MaxHP") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player04_MaxHP") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player04_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player05
@@ -359,7 +359,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player05_boots_DEF", SecurityPlayerPrefs.GetInt("Player05_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player05_boots03_Grade", SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") - 1);
 
                         // 2.75 is this character's 2.6 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player05_MoveSpeed", 2.75f);
@@ -390,7 +390,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player05_boots_DEF", SecurityPlayerPrefs.GetInt("Player05_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player05_boots03_Grade", SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -413,7 +413,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player05_HP") / (SecurityPlayerPrefs.GetFloat("Player05_MaxHP") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player05_HP") / (SecurityPlayerPrefs.GetFloat("Player05_MaxHP") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player05_MaxHP") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player05_MaxHP") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player05_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player06
@@ -427,7 +427,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player06_boots_DEF", SecurityPlayerPrefs.GetInt("Player06_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player06_boots03_Grade", SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") - 1);
 
                         // 2.65 is this character's 2.5 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player06_MoveSpeed", 2.65f);
@@ -458,7 +458,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player06_boots_DEF", SecurityPlayerPrefs.GetInt("Player06_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player06_boots03_Grade", SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -481,7 +481,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player06_HP") / (SecurityPlayerPrefs.GetFloat("Player06_MaxHP") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player06_HP") / (SecurityPlayerPrefs.GetFloat("Player06_MaxHP") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player06_MaxHP") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player06_MaxHP") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player06_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player07
@@ -495,7 +495,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player07_boots_DEF", SecurityPlayerPrefs.GetInt("Player07_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player07_boots03_Grade", SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") - 1);
 
                         // 2.55 is this character's 2.4 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player07_MoveSpeed", 2.55f);
@@ -526,7 +526,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player07_boots_DEF", SecurityPlayerPrefs.GetInt("Player07_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player07_boots03_Grade", SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -549,7 +549,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player07_HP") / (SecurityPlayerPrefs.GetFloat("Player07_MaxHP") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player07_HP") / (SecurityPlayerPrefs.GetFloat("Player07_MaxHP") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player07_MaxHP") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player07_MaxHP") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player07_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player08
@@ -563,7 +563,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player08_boots_DEF", SecurityPlayerPrefs.GetInt("Player08_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player08_boots03_Grade", SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") - 1);
 
                         // 2.55 is this character's 2.4 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player08_MoveSpeed", 2.55f);
@@ -594,7 +594,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player08_boots_DEF", SecurityPlayerPrefs.GetInt("Player08_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player08_boots03_Grade", SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -617,7 +617,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player08_HP") / (SecurityPlayerPrefs.GetFloat("Player08_MaxHP") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player08_HP") / (SecurityPlayerPrefs.GetFloat("Player08_MaxHP") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player08_MaxHP") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player08_MaxHP") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player08_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player09
@@ -631,7 +631,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player09_boots_DEF", SecurityPlayerPrefs.GetInt("Player09_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player09_boots03_Grade", SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") - 1);
 
                         // 2.65 is this character's 2.5 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player09_MoveSpeed", 2.65f);
@@ -662,7 +662,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player09_boots_DEF", SecurityPlayerPrefs.GetInt("Player09_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player09_boots03_Grade", SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -685,7 +685,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player09_HP") / (SecurityPlayerPrefs.GetFloat("Player09_MaxHP") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player09_HP") / (SecurityPlayerPrefs.GetFloat("Player09_MaxHP") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player09_MaxHP") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player09_MaxHP") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player09_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player10
@@ -699,7 +699,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player10_boots_DEF", SecurityPlayerPrefs.GetInt("Player10_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player10_boots03_Grade", SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") - 1);
 
                         // 2.65 is this character's 2.5 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player10_MoveSpeed", 2.65f);
@@ -730,7 +730,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player10_boots_DEF", SecurityPlayerPrefs.GetInt("Player10_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player10_boots03_Grade", SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -753,7 +753,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player10_HP") / (SecurityPlayerPrefs.GetFloat("Player10_MaxHP") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player10_HP") / (SecurityPlayerPrefs.GetFloat("Player10_MaxHP") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player10_MaxHP") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player10_MaxHP") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player10_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player11
@@ -767,7 +767,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player11_boots_DEF", SecurityPlayerPrefs.GetInt("Player11_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player11_boots03_Grade", SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") - 1);
 
                         // 2.65 is this character's 2.5 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player11_MoveSpeed", 2.65f);
@@ -798,7 +798,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player11_boots_DEF", SecurityPlayerPrefs.GetInt("Player11_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player11_boots03_Grade", SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -821,7 +821,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player11_HP") / (SecurityPlayerPrefs.GetFloat("Player11_MaxHP") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player11_HP") / (SecurityPlayerPrefs.GetFloat("Player11_MaxHP") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player11_MaxHP") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player11_MaxHP") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player11_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player12
@@ -835,7 +835,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player12_boots_DEF", SecurityPlayerPrefs.GetInt("Player12_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player12_boots03_Grade", SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") - 1);
 
                         // 2.65 is this character's 2.5 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player12_MoveSpeed", 2.65f);
@@ -866,7 +866,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player12_boots_DEF", SecurityPlayerPrefs.GetInt("Player12_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player12_boots03_Grade", SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -889,7 +889,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player12_HP") / (SecurityPlayerPrefs.GetFloat("Player12_MaxHP") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player12_HP") / (SecurityPlayerPrefs.GetFloat("Player12_MaxHP") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player12_MaxHP") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player12_MaxHP") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player12_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
             #region Player13
@@ -903,7 +903,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player13_boots_DEF", SecurityPlayerPrefs.GetInt("Player13_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player13_boots03_Grade", SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") - 1);
 
                         // 2.65 is this character's 2.5 base plus 0.15.
                         SecurityPlayerPrefs.SetFloat("Player13_MoveSpeed", 2.65f);
@@ -934,7 +934,7 @@ public partial class inven_Button : MonoBehaviour
                     {
                         SecurityPlayerPrefs.SetInt("Player13_boots_DEF", SecurityPlayerPrefs.GetInt("Player13_boots_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player13_boots03_Grade", SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") + 1);
-                        boots03_EquipGrade.GetComponent<Text>().text = "+" + (SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") - 1);
+                        boots03_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") - 1);
                     }
                     else
                     {
@@ -957,7 +957,7 @@ public partial class inven_Button : MonoBehaviour
 
                 HPBar.value = SecurityPlayerPrefs.GetFloat("Player13_HP") / (SecurityPlayerPrefs.GetFloat("Player13_MaxHP") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_neck"));
                 HPBar2.value = SecurityPlayerPrefs.GetFloat("Player13_HP") / (SecurityPlayerPrefs.GetFloat("Player13_MaxHP") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_neck"));
-                MaxHP_Label.GetComponent<Text>().text = "/" + ((SecurityPlayerPrefs.GetFloat("Player13_MaxHP") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_neck")) / 10).ToString();
+                MaxHP_Label.text = "/" + ((SecurityPlayerPrefs.GetFloat("Player13_MaxHP") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_helm") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_armor") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_glove") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_boots") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_shield") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_cape") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_ring") + SecurityPlayerPrefs.GetFloat("Player13_MaxHP_Plus_neck")) / 10).ToString();
             }
             #endregion
 

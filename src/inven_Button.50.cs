@@ -412,13 +412,12 @@ public partial class inven_Button : MonoBehaviour {
 
 					} else {
 						// For Player06, a low-tier failure clears the attack bonus before hiding
-						// the icon and writes Skill_Duration, the same keys that its high-tier
-						// failure writes.
+						// the icon, then writes Skill_Cool as the other heroes' low tiers do.
 						SecurityPlayerPrefs.SetInt ("Player06_ATT_PLUS_NECK", 0);
 						neck01_EQUIP.SetActive (false);
 						SecurityPlayerPrefs.SetInt ("Player06_neck01_Grade", 0);
 
-						SecurityPlayerPrefs.SetFloat ("Player06_Skill_Duration", 1);
+						SecurityPlayerPrefs.SetFloat ("Player06_Skill_Cool", 1);
 
 					}
 				}

@@ -1112,4 +1112,9 @@ public partial class inven_Button : MonoBehaviour {
 	/// cannot be set from the Inspector.
 	/// </summary>
 	private int Up = 0;
+
+	public int Chance_high;
+	public int Chance_low;
+	public int Chance_Armor_high;
+	public int Chance_Armor_low;
 }
