@@ -2,19 +2,10 @@ using Xunit;
 
 public class InventoryTests
 {
-    // Play.Start and Play.Run, given several commands, run only the last (LastOrDefault over Select
-    // on an array), so the setup runs here one command at a time.
-    static void Start(params string[] commands)
-    {
-        Play.Start();
-        foreach (var command in commands)
-            Play.Run(command);
-    }
-
     [Fact]
     public void EquippingAHelmWritesItsStatsTheHpBarAndTheStock()
     {
-        Start("set Start_Point player01_Play true", "prefs Helm01_02 3", "prefs Player01_MaxHP_Plus_armor 400.0",
+        Play.Start("set Start_Point player01_Play true", "prefs Helm01_02 3", "prefs Player01_MaxHP_Plus_armor 400.0",
             "click inven_Button helm02_Equip_Click");
         Assert.Equal("Player01_helm_DEF = 30", Play.Run("get Player01_helm_DEF"));
         Assert.Equal("Helm01_02 = 2", Play.Run("get Helm01_02"));
@@ -25,7 +16,7 @@ public class InventoryTests
     [Fact]
     public void AnUpgradeSpendsOneScrollThenTheEmptyWarningOpensInstead()
     {
-        Start("set Start_Point player01_Play true", "prefs UpSpell 1", "set inven_Button Chance_low 1",
+        Play.Start("set Start_Point player01_Play true", "prefs UpSpell 1", "set inven_Button Chance_low 1",
             "click inven_Button weapon01_02_Up_Yes");
         Assert.Equal("UpSpell = 0", Play.Run("get UpSpell"));
         Assert.Equal("Player01_Weapon01_02_Grade = 1", Play.Run("get Player01_Weapon01_02_Grade"));
@@ -40,7 +31,7 @@ public class InventoryTests
     [Fact]
     public void ClosingTheInfoPanelsShutsTheWarningAndFreesTheWindow()
     {
-        Start("prefs UpSpell -1", "click inven_Button helm01_Up_Yes");
+        Play.Start("prefs UpSpell -1", "click inven_Button helm01_Up_Yes");
         Assert.Equal("Start_Point.isWindow02 = True", Play.Run("show Start_Point isWindow02"));
         Play.Run("click inven_Button Equip_info_close");
         Assert.Equal("UpSpellEmpty: inactive", Play.Run("show UpSpellEmpty"));
@@ -50,7 +41,7 @@ public class InventoryTests
     [Fact]
     public void TheStoredGradePicksTheHighOrTheLowChance()
     {
-        Start("set Start_Point player01_Play true", "set Start_Point player02_Play true", "prefs UpSpell 1",
+        Play.Start("set Start_Point player01_Play true", "set Start_Point player02_Play true", "prefs UpSpell 1",
             "prefs Player01_helm01_Grade 3", "prefs Player02_helm01_Grade 8", "prefs Player02_HP 2000.0",
             "set inven_Button Chance_Armor_high 1", "set inven_Button Chance_Armor_low 101", "click inven_Button helm01_Up_Yes");
         Assert.Equal("Player01_helm01_Grade = 0", Play.Run("get Player01_helm01_Grade"));
@@ -63,7 +54,7 @@ public class InventoryTests
     [Fact]
     public void TheHpBarAndLabelSumTheBaseAndAllEightSlotBonuses()
     {
-        Start("set Start_Point player01_Play true", "prefs Player01_MaxHP_Plus_armor 10.0",
+        Play.Start("set Start_Point player01_Play true", "prefs Player01_MaxHP_Plus_armor 10.0",
             "prefs Player01_MaxHP_Plus_glove 20.0", "prefs Player01_MaxHP_Plus_boots 40.0", "prefs Player01_MaxHP_Plus_shield 80.0",
             "prefs Player01_MaxHP_Plus_cape 160.0", "prefs Player01_MaxHP_Plus_ring 320.0", "prefs Player01_MaxHP_Plus_neck 640.0",
             "click inven_Button helm03_Equip_Click");
@@ -74,7 +65,7 @@ public class InventoryTests
     [Fact]
     public void BootsUpgradeWritesTheGradeSpeedAndMaxHpLabels()
     {
-        Start("set Start_Point player03_Play true", "prefs UpSpell 1", "prefs Player03_boots03_Grade 7",
+        Play.Start("set Start_Point player03_Play true", "prefs UpSpell 1", "prefs Player03_boots03_Grade 7",
             "prefs Player03_MaxHP 2400.0", "set inven_Button Chance_Armor_high 1", "click inven_Button boots03_Up_Yes");
         Assert.Equal("boots03_EquipGrade: active, text \"+7\"", Play.Run("show boots03_EquipGrade"));
         Assert.Equal("Player03.PlayerSpeed = 2.85", Play.Run("show Player03 PlayerSpeed"));
@@ -84,7 +75,7 @@ public class InventoryTests
     [Fact]
     public void EachHeroRollsOnceForTheFifthWeapons()
     {
-        Start("set Start_Point player04_Play true", "set Start_Point player05_Play true", "prefs UpSpell 2",
+        Play.Start("set Start_Point player04_Play true", "set Start_Point player05_Play true", "prefs UpSpell 2",
             "set inven_Button Chance_low 1", "click inven_Button Weapon05_01_Up_Yes", "click inven_Button Weapon05_02_Up_Yes");
         Assert.Equal("Player04_Weapon05_01_Grade = 1", Play.Run("get Player04_Weapon05_01_Grade"));
         Assert.Equal("Player05_Weapon05_01_Grade = 1", Play.Run("get Player05_Weapon05_01_Grade"));
@@ -95,7 +86,7 @@ public class InventoryTests
     [Fact]
     public void ALowTierNeckFailureResetsTheSkillCooldown()
     {
-        Start("set Start_Point player06_Play true", "prefs UpSpell 1", "prefs Player06_neck01_Grade 3",
+        Play.Start("set Start_Point player06_Play true", "prefs UpSpell 1", "prefs Player06_neck01_Grade 3",
             "prefs Player06_Skill_Cool 0.8", "prefs Player06_Skill_Duration 1.3", "set inven_Button Chance_Armor_low 101",
             "click inven_Button neck01_Up_Yes");
         Assert.Equal("Player06_neck01_Grade = 0", Play.Run("get Player06_neck01_Grade"));
