@@ -27,6 +27,9 @@ public static class Scene
     /// <summary>Scripts whose Awake looks up their object's Animator: the captives and the prisoner.</summary>
     static readonly string[] Animated = { "char01", "char02", "char03", "Prisner" };
 
+    /// <summary>Cooldown sliders: each button has its own, named after the button ("Skill_Axe Skillcool").</summary>
+    static readonly string[] OwnWidgets = { "Skillcool", "Attackcool", "SkillCool" };
+
     /// <summary>The third potion's buttons: their script is not in the game.</summary>
     static readonly string[] EmptyObjects = { "HP_P03", "HP_P03 (1)" };
 
@@ -117,13 +120,13 @@ public static class Scene
                 var serialized = field.IsPublic || field.IsDefined(typeof(SerializeField));
                 if (!serialized || field.FieldType.IsValueType || field.GetValue(script) != null)
                     continue;
-                var value = Reference(field);
+                var value = Reference(script, field);
                 if (value != null)
                     field.SetValue(script, value);
             }
     }
 
-    static object Reference(FieldInfo field)
+    static object Reference(MonoBehaviour owner, FieldInfo field)
     {
         var type = field.FieldType;
         if (scripts.TryGetValue(type, out var script))
@@ -134,8 +137,7 @@ public static class Scene
             return new AudioClip { name = field.Name };
         if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))
             return null;
-        // Each skill button has its own cooldown slider: "Skill_Axe Skillcool" and so on.
-        var name = field.Name == "Skillcool" ? field.DeclaringType.Name + " " + field.Name : field.Name;
+        var name = OwnWidgets.Contains(field.Name) ? owner.gameObject.name + " " + field.Name : field.Name;
         var obj = Engine.Objects.FirstOrDefault(o => o.name == name);
         if (obj == null)
         {

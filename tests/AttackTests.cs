@@ -32,7 +32,7 @@ public class AttackTests
         Assert.Contains("animator BlowAttack09", Play.Run("show Blow(Clone)"));
         Assert.Contains("animator BlowAttack03", Play.Run("wait 0.02", "click BlowAttack clickAttack", "show Blow(Clone)"));
         Play.Start("prefs Player03_ATT_SPD 2.0", "click ClawAttack Attack", "wait 0.5");
-        Assert.Equal("Attackcool: active, value 0.24999976", Play.Run("show Attackcool"));
+        Assert.Equal("ClawAttack Attackcool: active, value 0.24999976", Play.Run("show ClawAttack Attackcool"));
     }
 
     [Fact]
