@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 /// <summary>
 /// Builds the game's scene in code, as the engine loads one: an object for each script, named
@@ -77,7 +76,7 @@ public static class Scene
         {
             var obj = Engine.Prefab(prefab.Key);
             obj.tag = prefab.Key;
-            foreach (var part in prefab.Value.Select(p => FindType(types, p)).Where(t => t != null))
+            foreach (var part in prefab.Value.Select(p => FindType(types, p)))
                 placed.Add(Add(obj, part) as MonoBehaviour);
             prefabs[prefab.Key] = obj;
         }
