@@ -59,7 +59,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				// Lower tier, for shown levels up to +5. It is rolled against Chance_low with the
 				// same Up.
-				if (SecurityPlayerPrefs.GetInt ("Player01_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player01_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						// A success here adds ATT and one grade but leaves ATT_PLUS untouched. So
 						// a weapon reaching +6 this way keeps its earlier ATT_PLUS until its next
@@ -126,7 +126,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player02_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player02_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player02_ATT", SecurityPlayerPrefs.GetInt ("Player02_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player02_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player02_Weapon02_02_Grade") + 1);
@@ -182,7 +182,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player03_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player03_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player03_ATT", SecurityPlayerPrefs.GetInt ("Player03_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player03_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player03_Weapon02_02_Grade") + 1);
@@ -238,7 +238,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player04_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player04_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player04_ATT", SecurityPlayerPrefs.GetInt ("Player04_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player04_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player04_Weapon02_02_Grade") + 1);
@@ -294,7 +294,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player05_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player05_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player05_ATT", SecurityPlayerPrefs.GetInt ("Player05_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player05_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player05_Weapon02_02_Grade") + 1);
@@ -350,7 +350,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player06_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player06_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player06_ATT", SecurityPlayerPrefs.GetInt ("Player06_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player06_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player06_Weapon02_02_Grade") + 1);
@@ -406,7 +406,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player07_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player07_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player07_ATT", SecurityPlayerPrefs.GetInt ("Player07_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player07_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player07_Weapon02_02_Grade") + 1);
@@ -462,7 +462,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player08_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player08_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player08_ATT", SecurityPlayerPrefs.GetInt ("Player08_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player08_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player08_Weapon02_02_Grade") + 1);
@@ -518,7 +518,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player09_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player09_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player09_ATT", SecurityPlayerPrefs.GetInt ("Player09_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player09_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player09_Weapon02_02_Grade") + 1);
@@ -573,7 +573,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player10_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player10_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player10_ATT", SecurityPlayerPrefs.GetInt ("Player10_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player10_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player10_Weapon02_02_Grade") + 1);
@@ -629,7 +629,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player11_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player11_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player11_ATT", SecurityPlayerPrefs.GetInt ("Player11_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player11_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player11_Weapon02_02_Grade") + 1);
@@ -685,7 +685,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player12_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player12_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player12_ATT", SecurityPlayerPrefs.GetInt ("Player12_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player12_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player12_Weapon02_02_Grade") + 1);
@@ -740,7 +740,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player13_Weapon02_02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player13_Weapon02_02_Grade") - 1 <= 5) {
 					if (Up >= Chance_low) {
 						SecurityPlayerPrefs.SetInt ("Player13_ATT", SecurityPlayerPrefs.GetInt ("Player13_ATT") + 10);
 						SecurityPlayerPrefs.SetInt ("Player13_Weapon02_02_Grade", SecurityPlayerPrefs.GetInt ("Player13_Weapon02_02_Grade") + 1);
