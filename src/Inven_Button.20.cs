@@ -79,7 +79,7 @@ public partial class inven_Button : MonoBehaviour
                 // level to +7 or more, so this test no longer matches. If the two tests were
                 // swapped, a success from +5 to +6 would land in the high tier and be rolled a
                 // second time with the same Up.
-                if (SecurityPlayerPrefs.GetInt("Player01_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player01_Weapon04_02_Grade") - 1 <= 5)
                 {
                     // Stored 0 also falls into this tier, because it reads as -1. A success from
                     // there takes it to stored 1, shown as "+0", and adds 10 ATT to the zeroed
@@ -169,7 +169,7 @@ public partial class inven_Button : MonoBehaviour
                 }
                 // As for Player01, this follows the high-tier test so that a success to +7 skips
                 // it.
-                if (SecurityPlayerPrefs.GetInt("Player02_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -239,7 +239,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
                 // The tier order matters here for the same reason as above.
-                if (SecurityPlayerPrefs.GetInt("Player03_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -308,8 +308,8 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player04_ATT_PLUS", 0);
                     }
                 }
-                // Low tier for Player04. Stored 0 after a reset also lands here.
-                if (SecurityPlayerPrefs.GetInt("Player04_Weapon04_02_Grade") - 1 <= 5)
+                // Low tier for Player04. Stored 0 from an earlier reset also lands here.
+                else if (SecurityPlayerPrefs.GetInt("Player04_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -378,7 +378,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player05_ATT_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -446,7 +446,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
                 // Low tier for Player06, tested after the high tier.
-                if (SecurityPlayerPrefs.GetInt("Player06_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -514,7 +514,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player07_ATT_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -582,7 +582,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
                 // Low tier for Player08, tested after the high tier.
-                if (SecurityPlayerPrefs.GetInt("Player08_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -649,7 +649,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player09_ATT_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -717,7 +717,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
                 // Low tier for Player10, tested after the high tier.
-                if (SecurityPlayerPrefs.GetInt("Player10_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -784,7 +784,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player11_ATT_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -851,7 +851,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player12_ATT_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -920,7 +920,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
                 // Low tier for Player13, tested after the high tier.
-                if (SecurityPlayerPrefs.GetInt("Player13_Weapon04_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_Weapon04_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
