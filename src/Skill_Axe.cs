@@ -53,14 +53,14 @@ public class Skill_Axe : MonoBehaviour {
 
 	/// <summary>
 	/// Called by the UI button and, while X is held, every frame from Update. Each press that
-	/// passes the RAxe check makes a new hidden copy of Axe and stores it in Axes; a copy that Fire
-	/// never activates is not destroyed here.
+	/// passes the RAxe check makes a new hidden copy of Axe and stores it in Axes only when the
+	/// stored copy is gone or already active; a hidden copy that Fire never activates is reused.
 	/// </summary>
 	public void SkillButton() {
 		// While the cooldown runs this blocks everything, including the new copy and the MP check,
 		// so a held X key costs nothing until the cooldown ends.
 		if (RAxe) {
-			if (Axe != null) {
+			if (Axe != null && (Axes == null || Axes.activeSelf)) {
 				Axes = (GameObject)Instantiate(Axe);
 				Axes.SetActive(false);
 			}

@@ -10,6 +10,23 @@ namespace UnityEngine
     public class Object
     {
         public string name;
+        internal bool destroyed;
+
+        /// <summary>As in the engine, a destroyed object compares equal to null.</summary>
+        public static bool operator ==(Object a, Object b)
+        {
+            return ReferenceEquals(a, b) || (Gone(a) && Gone(b));
+        }
+
+        public static bool operator !=(Object a, Object b)
+        {
+            return !(a == b);
+        }
+
+        static bool Gone(Object o)
+        {
+            return ReferenceEquals(o, null) || o.destroyed;
+        }
 
         public static T Instantiate<T>(T original) where T : Object
         {
