@@ -74,10 +74,14 @@ public class Skill_Poison : MonoBehaviour
 			return;
 		}
 		// Each accepted press makes a new inactive copy of the prefab, replacing the reference to
-		// the one placed earlier. That earlier one is left to its timed Destroy. The copy is made
-		// even when no character can pay the cost.
+		// the one placed earlier. That earlier one is left to its timed Destroy, and one that was
+		// never shown is destroyed here. The copy is made even when no character can pay the cost.
 		if (Dagger != null)
 		{
+			if (Daggers != null && !Daggers.activeSelf)
+			{
+				Object.Destroy(Daggers);
+			}
 			Daggers = Object.Instantiate(Dagger);
 			Daggers.SetActive(value: false);
 		}
