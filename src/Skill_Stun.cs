@@ -66,10 +66,11 @@ public class Skill_Stun : MonoBehaviour
     {
         if (RShield == true)
         {
-            // A fresh hidden copy is made on each allowed press, because the previous copy was
-            // handed to Destroy with a 2 second delay in Fire. Each press inside the cooldown is
-            // turned away by the RShield check first, so no copy is made then.
-            if (Shield != null)
+            // A fresh hidden copy is made on an allowed press only when the previous copy is gone
+            // or was shown and handed to Destroy with a 2 second delay in Fire. A copy that is
+            // still hidden is reused. Each press inside the cooldown is turned away by the RShield
+            // check first, so no copy is made then.
+            if (Shield != null && (Shields == null || Shields.activeSelf))
             {
                 Shields = Instantiate(Shield) as GameObject;
                 Shields.SetActive(false);
