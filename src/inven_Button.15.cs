@@ -86,11 +86,11 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                // This tests shown +5 or lower, and it reads the grade again after the block above
-                // may have written it, so the two checks are not an if/else pair. The high check
+                // This tests shown +5 or lower and runs only when the high block above did not, so
+                // a grade wiped there is not rolled a second time with the same roll. The high check
                 // must come first. If this block ran first, a success from shown +5 to +6 would
                 // then enter the high block and use the same roll a second time.
-                if (SecurityPlayerPrefs.GetInt("Player01_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player01_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     // The same rule applies against Chance_low. A threshold of 31 gives 70
@@ -185,7 +185,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player02_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -266,7 +266,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player03_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -348,7 +348,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player04_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -429,7 +429,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -510,7 +510,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player06_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -590,7 +590,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player07_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -672,7 +672,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player08_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -754,7 +754,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player09_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -834,7 +834,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player10_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -915,7 +915,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player11_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -995,7 +995,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player12_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
@@ -1077,7 +1077,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player13_Weapon01_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_Weapon01_02_Grade") - 1 <= 5)
                 {
 
                     if (Up >= Chance_low)
