@@ -95,10 +95,9 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player01_ATT_SPD", 1.4f);
                     }
                 }
-                // A separate check, not an else. It reads the grade again after the block above,
-                // so the grade that block has just written decides whether this one also runs,
-                // against the same roll.
-                if (SecurityPlayerPrefs.GetInt("Player01_Weapon02_01_Grade") - 1 <= 5)
+                // The else of the check above, so a roll that the block above has already used is
+                // not applied a second time here.
+                else if (SecurityPlayerPrefs.GetInt("Player01_Weapon02_01_Grade") - 1 <= 5)
                 {
                     // Low band: shown +5 and below, which is stored 6 or less. This includes a
                     // destroyed weapon at stored 0.
@@ -190,7 +189,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player02_ATT_SPD", 1.6f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player02_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -270,7 +269,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player03_ATT_SPD", 0.8f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player03_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -350,7 +349,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player04_ATT_SPD", 1.5f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player04_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -430,7 +429,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player05_ATT_SPD", 1.1f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -512,7 +511,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player06_ATT_SPD", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player06_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -592,7 +591,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player07_ATT_SPD", 1.4f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -672,7 +671,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player08_ATT_SPD", 1.4f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player08_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -752,7 +751,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player09_ATT_SPD", 1.5f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -831,7 +830,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player10_ATT_SPD", 1.5f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player10_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -910,7 +909,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player11_ATT_SPD", 0.9f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -990,7 +989,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player12_ATT_SPD", 1.2f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
@@ -1070,7 +1069,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player13_ATT_SPD", 1.2f);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player13_Weapon02_01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_Weapon02_01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)//강화 성공
                     {
