@@ -82,9 +82,9 @@ public partial class inven_Button : MonoBehaviour {
 				}
 
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player01_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player01_Weapon04_01_Grade")-1 <= 5)
 				{
-					// The grade is read again here, after the block above may have changed it.
+					// This runs only when the block above did not, so a reset there is not rolled again.
 					// Shown +5 or less (stored 6 or less) uses the lower threshold.
 					if(Up >= Chance_low)
 					{
@@ -191,7 +191,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player02_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player02_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -283,7 +283,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player03_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player03_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -374,7 +374,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player04_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player04_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -466,7 +466,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player05_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player05_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -558,7 +558,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player06_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player06_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -648,7 +648,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player07_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player07_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -738,7 +738,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player08_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player08_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -830,7 +830,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player09_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player09_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -921,7 +921,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player10_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player10_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -1013,7 +1013,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player11_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player11_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -1105,7 +1105,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player12_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player12_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
@@ -1196,7 +1196,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				
 				//6강 이미
-				if(SecurityPlayerPrefs.GetInt("Player13_Weapon04_01_Grade")-1 <= 5)
+				else if(SecurityPlayerPrefs.GetInt("Player13_Weapon04_01_Grade")-1 <= 5)
 				{
 					if(Up >= Chance_low)
 					{
