@@ -80,13 +80,11 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player01_MaxHP", 2600);
                     }
                 }
-                // The grade is read again here instead of reusing the value tested above, so this
-                // test sees whatever the upper-band block just saved. An upper-band success always
-                // leaves the hero at shown +7 or more, which keeps this block from rolling a
-                // second time on the same click. If this test were moved above the upper-band one,
-                // a +5 to +6 upgrade would at once be followed by an upper-band roll with the same
-                // number.
-                if (SecurityPlayerPrefs.GetInt("Player01_helm01_Grade") - 1 <= 5)
+                // Being an else branch, this never rolls a second time on the same click, neither
+                // after an upper-band success nor after an upper-band breakage has reset the
+                // grade. If this test were moved above the upper-band one, a +5 to +6 upgrade
+                // would at once be followed by an upper-band roll with the same number.
+                else if (SecurityPlayerPrefs.GetInt("Player01_helm01_Grade") - 1 <= 5)
                 {
                     // Same success rule as the upper band, but using Chance_Armor_low.
                     if (Up >= Chance_Armor_low)
@@ -189,7 +187,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player02_MaxHP", 2500);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player02_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -258,7 +256,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player03_MaxHP", 2400);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player03_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -327,7 +325,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player04_MaxHP", 2800);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player04_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -396,7 +394,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player05_MaxHP", 2100);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -465,7 +463,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player06_MaxHP", 2300);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player06_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -534,7 +532,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player07_MaxHP", 2300);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -603,7 +601,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player08_MaxHP", 2200);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player08_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -672,7 +670,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player09_MaxHP", 2200);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -741,7 +739,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player10_MaxHP", 2200);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player10_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -810,7 +808,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player11_MaxHP", 2400);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -879,7 +877,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player12_MaxHP", 2000);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -948,7 +946,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetFloat("Player13_MaxHP", 2100);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player13_helm01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_helm01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
