@@ -61,7 +61,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				// Lower tier covers stored grade 6 and below, shown as +5 and less, and this range
 				// includes stored 0.
-				if (SecurityPlayerPrefs.GetInt ("Player01_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player01_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player01_helm_DEF", SecurityPlayerPrefs.GetInt ("Player01_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player01_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player01_helm03_Grade") + 1);
@@ -179,7 +179,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player02_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player02_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player02_helm_DEF", SecurityPlayerPrefs.GetInt ("Player02_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player02_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player02_helm03_Grade") + 1);
@@ -276,7 +276,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player03_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player03_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player03_helm_DEF", SecurityPlayerPrefs.GetInt ("Player03_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player03_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player03_helm03_Grade") + 1);
@@ -371,7 +371,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player04_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player04_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player04_helm_DEF", SecurityPlayerPrefs.GetInt ("Player04_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player04_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player04_helm03_Grade") + 1);
@@ -467,7 +467,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player05_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player05_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player05_helm_DEF", SecurityPlayerPrefs.GetInt ("Player05_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player05_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player05_helm03_Grade") + 1);
@@ -562,7 +562,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player06_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player06_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player06_helm_DEF", SecurityPlayerPrefs.GetInt ("Player06_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player06_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player06_helm03_Grade") + 1);
@@ -658,7 +658,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player07_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player07_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player07_helm_DEF", SecurityPlayerPrefs.GetInt ("Player07_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player07_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player07_helm03_Grade") + 1);
@@ -754,7 +754,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player08_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player08_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player08_helm_DEF", SecurityPlayerPrefs.GetInt ("Player08_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player08_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player08_helm03_Grade") + 1);
@@ -850,7 +850,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player09_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player09_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player09_helm_DEF", SecurityPlayerPrefs.GetInt ("Player09_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player09_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player09_helm03_Grade") + 1);
@@ -947,7 +947,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player10_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player10_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player10_helm_DEF", SecurityPlayerPrefs.GetInt ("Player10_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player10_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player10_helm03_Grade") + 1);
@@ -1044,7 +1044,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player11_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player11_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player11_helm_DEF", SecurityPlayerPrefs.GetInt ("Player11_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player11_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player11_helm03_Grade") + 1);
@@ -1143,7 +1143,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player12_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player12_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player12_helm_DEF", SecurityPlayerPrefs.GetInt ("Player12_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player12_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player12_helm03_Grade") + 1);
@@ -1241,7 +1241,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player13_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
+				else if (SecurityPlayerPrefs.GetInt ("Player13_helm03_Grade") - 1 <= 5) { //뒤에 강화수치5도 포함
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player13_helm_DEF", SecurityPlayerPrefs.GetInt ("Player13_helm_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player13_helm03_Grade", SecurityPlayerPrefs.GetInt ("Player13_helm03_Grade") + 1);
