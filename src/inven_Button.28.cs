@@ -72,11 +72,11 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player01_DEF_PLUS", 0);
                     }
                 }
-                // This test runs after the high-tier one. Because of that, a low-tier success that
-                // reaches +6 is not rolled a second time in the same call. Swapping the two blocks
-                // would let one scroll give two upgrades on a single roll. Levels up to +5 (stored
-                // Grade up to 6) use Chance_Armor_low.
-                if (SecurityPlayerPrefs.GetInt("Player01_armor02_Grade") - 1 <= 5)
+                // This test runs only when the high-tier one was skipped. Because of that, a
+                // low-tier success that reaches +6 is not rolled a second time in the same call.
+                // Swapping the two blocks would let one scroll give two upgrades on a single roll.
+                // Levels up to +5 (stored Grade up to 6) use Chance_Armor_low.
+                else if (SecurityPlayerPrefs.GetInt("Player01_armor02_Grade") - 1 <= 5)
                 {
                     // Same pass rule as the high tier. For example, a threshold of 30 passes rolls
                     // 30 to 100, which is 71 in 100.
@@ -147,7 +147,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player02_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player02_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -197,7 +197,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player03_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player03_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -247,7 +247,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player04_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player04_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -297,7 +297,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player05_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -347,7 +347,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player06_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player06_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -397,7 +397,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player07_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -447,7 +447,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player08_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player08_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -497,7 +497,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player09_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -547,7 +547,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player10_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player10_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -597,7 +597,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player11_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -647,7 +647,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player12_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -699,7 +699,7 @@ public partial class inven_Button : UnityEngine.MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player13_DEF_PLUS", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player13_armor02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_armor02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
