@@ -68,7 +68,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				// Covers stored 0 to 6 (shown -1 to +5). A success here never writes DEF_PLUS, so
 				// that bonus first appears on a success made from +6 or higher.
-				if(SecurityPlayerPrefs.GetInt ("Player01_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player01_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player01_armor_DEF",SecurityPlayerPrefs.GetInt("Player01_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player01_armor03_Grade",SecurityPlayerPrefs.GetInt("Player01_armor03_Grade") + 1);
@@ -152,7 +152,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetInt("Player02_DEF_PLUS",0);
 					}
 				}
-				if(SecurityPlayerPrefs.GetInt ("Player02_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player02_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player02_armor_DEF",SecurityPlayerPrefs.GetInt("Player02_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player02_armor03_Grade",SecurityPlayerPrefs.GetInt("Player02_armor03_Grade") + 1);
@@ -216,7 +216,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				// Stored 0 to 6 use Chance_Armor_low. Here a success adds 10 defence and one grade
 				// but leaves DEF_PLUS untouched.
-				if(SecurityPlayerPrefs.GetInt ("Player03_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player03_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player03_armor_DEF",SecurityPlayerPrefs.GetInt("Player03_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player03_armor03_Grade",SecurityPlayerPrefs.GetInt("Player03_armor03_Grade") + 1);
@@ -278,7 +278,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetInt("Player04_DEF_PLUS",0);
 					}
 				}
-				if(SecurityPlayerPrefs.GetInt ("Player04_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player04_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player04_armor_DEF",SecurityPlayerPrefs.GetInt("Player04_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player04_armor03_Grade",SecurityPlayerPrefs.GetInt("Player04_armor03_Grade") + 1);
@@ -338,7 +338,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetInt("Player05_DEF_PLUS",0);
 					}
 				}
-				if(SecurityPlayerPrefs.GetInt ("Player05_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player05_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player05_armor_DEF",SecurityPlayerPrefs.GetInt("Player05_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player05_armor03_Grade",SecurityPlayerPrefs.GetInt("Player05_armor03_Grade") + 1);
@@ -400,7 +400,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				// Shown +5 and below use the low threshold; with threshold 40 that passes 61 rolls
 				// in 100.
-				if(SecurityPlayerPrefs.GetInt ("Player06_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player06_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player06_armor_DEF",SecurityPlayerPrefs.GetInt("Player06_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player06_armor03_Grade",SecurityPlayerPrefs.GetInt("Player06_armor03_Grade") + 1);
@@ -461,7 +461,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetInt("Player07_DEF_PLUS",0);
 					}
 				}
-				if(SecurityPlayerPrefs.GetInt ("Player07_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player07_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player07_armor_DEF",SecurityPlayerPrefs.GetInt("Player07_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player07_armor03_Grade",SecurityPlayerPrefs.GetInt("Player07_armor03_Grade") + 1);
@@ -524,7 +524,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 				// A Player08 success here leaves DEF_PLUS exactly as it was.
-				if(SecurityPlayerPrefs.GetInt ("Player08_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player08_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player08_armor_DEF",SecurityPlayerPrefs.GetInt("Player08_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player08_armor03_Grade",SecurityPlayerPrefs.GetInt("Player08_armor03_Grade") + 1);
@@ -586,7 +586,7 @@ public partial class inven_Button : MonoBehaviour {
 				}
 				// Example: stored 6 (+5) fails here; grade, defence and DEF_PLUS all become 0 and
 				// the health bonus 0.
-				if(SecurityPlayerPrefs.GetInt ("Player09_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player09_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player09_armor_DEF",SecurityPlayerPrefs.GetInt("Player09_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player09_armor03_Grade",SecurityPlayerPrefs.GetInt("Player09_armor03_Grade") + 1);
@@ -647,7 +647,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 				// Covers stored 0 to 6 for Player10; a stored 0 is rolled like any low grade.
-				if(SecurityPlayerPrefs.GetInt ("Player10_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player10_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player10_armor_DEF",SecurityPlayerPrefs.GetInt("Player10_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player10_armor03_Grade",SecurityPlayerPrefs.GetInt("Player10_armor03_Grade") + 1);
@@ -707,7 +707,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 				// Low-tier rolls for Player11 use Chance_Armor_low against the same Up.
-				if(SecurityPlayerPrefs.GetInt ("Player11_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player11_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player11_armor_DEF",SecurityPlayerPrefs.GetInt("Player11_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player11_armor03_Grade",SecurityPlayerPrefs.GetInt("Player11_armor03_Grade") + 1);
@@ -768,7 +768,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 				// Shown +5 and below for Player12.
-				if(SecurityPlayerPrefs.GetInt ("Player12_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player12_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player12_armor_DEF",SecurityPlayerPrefs.GetInt("Player12_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player12_armor03_Grade",SecurityPlayerPrefs.GetInt("Player12_armor03_Grade") + 1);
@@ -828,7 +828,7 @@ public partial class inven_Button : MonoBehaviour {
 					}
 				}
 				// A Player13 success here does not touch DEF_PLUS.
-				if(SecurityPlayerPrefs.GetInt ("Player13_armor03_Grade")-1 <= 5){
+				else if(SecurityPlayerPrefs.GetInt ("Player13_armor03_Grade")-1 <= 5){
 					if(Up >= Chance_Armor_low){
 						SecurityPlayerPrefs.SetInt("Player13_armor_DEF",SecurityPlayerPrefs.GetInt("Player13_armor_DEF") + 10);
 						SecurityPlayerPrefs.SetInt("Player13_armor03_Grade",SecurityPlayerPrefs.GetInt("Player13_armor03_Grade") + 1);
