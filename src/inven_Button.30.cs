@@ -79,7 +79,7 @@ public partial class inven_Button : MonoBehaviour
       // This band is tested after the high band. A +5 piece that succeeds here becomes +6; if the
       // blocks were swapped, it would then enter the high band and meet the same Up again in this
       // press. In this order, a high-band success ends at +7 or more and skips this block.
-      if ((SecurityPlayerPrefs.GetInt("Player01_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player01_armor04_Grade") - 1) <= 5)
       {
         // The low band uses Chance_Armor_low. Success adds 10 defence and one grade but does not
         // touch DEF_PLUS.
@@ -218,7 +218,7 @@ public partial class inven_Button : MonoBehaviour
 
       // Runs after the high band for the same reason as in the Player01 slot; a +5 success here
       // ends at +6.
-      if ((SecurityPlayerPrefs.GetInt("Player02_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player02_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -336,7 +336,7 @@ public partial class inven_Button : MonoBehaviour
 
       // Worked case: shown +4 succeeds here to +5, and the ladder below then sets 400 for this
       // slot.
-      if ((SecurityPlayerPrefs.GetInt("Player03_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player03_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -454,7 +454,7 @@ public partial class inven_Button : MonoBehaviour
       }
 
       // The low band covers shown +0 to +5 and decides success with Chance_Armor_low.
-      if ((SecurityPlayerPrefs.GetInt("Player04_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player04_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -573,7 +573,7 @@ public partial class inven_Button : MonoBehaviour
         }
       }
 
-      if ((SecurityPlayerPrefs.GetInt("Player05_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player05_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -691,7 +691,7 @@ public partial class inven_Button : MonoBehaviour
       }
 
       // Stored 6 is the top of this band (shown +5); stored 7 belongs to the high band.
-      if ((SecurityPlayerPrefs.GetInt("Player06_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player06_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -811,7 +811,7 @@ public partial class inven_Button : MonoBehaviour
         }
       }
 
-      if ((SecurityPlayerPrefs.GetInt("Player07_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player07_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -928,7 +928,7 @@ public partial class inven_Button : MonoBehaviour
 
       // Worked case: stored 1 (+0) succeeds to stored 2 (+1). The ladder still gives 0, because +1
       // is within the first step.
-      if ((SecurityPlayerPrefs.GetInt("Player08_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player08_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -1046,7 +1046,7 @@ public partial class inven_Button : MonoBehaviour
       }
 
       // Decided with the same Up as every other flagged slot; a single draw decides all of them.
-      if ((SecurityPlayerPrefs.GetInt("Player09_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player09_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -1163,7 +1163,7 @@ public partial class inven_Button : MonoBehaviour
         }
       }
 
-      if ((SecurityPlayerPrefs.GetInt("Player10_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player10_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -1281,7 +1281,7 @@ public partial class inven_Button : MonoBehaviour
         }
       }
 
-      if ((SecurityPlayerPrefs.GetInt("Player11_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player11_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -1398,7 +1398,7 @@ public partial class inven_Button : MonoBehaviour
         }
       }
 
-      if ((SecurityPlayerPrefs.GetInt("Player12_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player12_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
@@ -1516,7 +1516,7 @@ public partial class inven_Button : MonoBehaviour
         }
       }
 
-      if ((SecurityPlayerPrefs.GetInt("Player13_armor04_Grade") - 1) <= 5)
+      else if ((SecurityPlayerPrefs.GetInt("Player13_armor04_Grade") - 1) <= 5)
       {
         if (Up >= Chance_Armor_low)
         {
