@@ -31,9 +31,9 @@ public partial class inven_Button : MonoBehaviour {
 			// and label then end up showing the last active player.
 			if (SP.player01_Play == true) {
 				// A shown grade of +6 or more is stored 7 or more and uses the high threshold.
-				// This block must run before the low-grade block. After a success the stored grade
-				// is at least 8 (shown +7), so the low-grade check below is false for that grade
-				// and it is not rolled a second time.
+				// This block must run before the low-grade block. After a roll here, success or
+				// failure, the low-grade block below is skipped, so the glove is not rolled a
+				// second time.
 				if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 >= 6) {//+6ë¶€í„° í™•ë¥ ì´ ë‚®ìŒ
 					if (Up >= Chance_Armor_high) {
 						// DEF grows by 10 for each successful attempt and is zeroed on failure, so
@@ -69,10 +69,10 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat ("Player01_AttackRange", 5f);
 					}
 				}
-				// This reads the grade again after the high-tier block may have changed it. Shown
+				// This runs only when the high-tier block did not. Shown
 				// grades from +0 to +5 use the low threshold. A success from +5 (stored 6) reaches
 				// +6, so the next attempt uses the high threshold instead.
-				if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 5) {
 					// Same comparison as above but against Chance_Armor_low. For example, with
 					// Chance_Armor_low at 30, rolls 30..100 succeed, which is 71 in 100.
 					if (Up >= Chance_Armor_low) {
@@ -177,7 +177,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 					SecurityPlayerPrefs.SetFloat ("Player02_AttackRange", 7f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt ("Player02_glove01_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player02_glove01_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player02_glove_DEF", SecurityPlayerPrefs.GetInt ("Player02_glove_DEF") + 10);
 					SecurityPlayerPrefs.SetInt ("Player02_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player02_glove01_Grade") + 1);
@@ -262,7 +262,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player03_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player03_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player03_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player03_glove_DEF", SecurityPlayerPrefs.GetInt ("Player03_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player03_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player03_glove01_Grade") + 1);
@@ -346,7 +346,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player04_AttackRange", 5.5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player04_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player04_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player04_glove_DEF", SecurityPlayerPrefs.GetInt ("Player04_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player04_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player04_glove01_Grade") + 1);
@@ -426,7 +426,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player05_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player05_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player05_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player05_glove_DEF", SecurityPlayerPrefs.GetInt ("Player05_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player05_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player05_glove01_Grade") + 1);
@@ -505,7 +505,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player06_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player06_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player06_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player06_glove_DEF", SecurityPlayerPrefs.GetInt ("Player06_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player06_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player06_glove01_Grade") + 1);
@@ -584,7 +584,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player07_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player07_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player07_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player07_glove_DEF", SecurityPlayerPrefs.GetInt ("Player07_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player07_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player07_glove01_Grade") + 1);
@@ -663,7 +663,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player08_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player08_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player08_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player08_glove_DEF", SecurityPlayerPrefs.GetInt ("Player08_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player08_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player08_glove01_Grade") + 1);
@@ -742,7 +742,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player09_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player09_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player09_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player09_glove_DEF", SecurityPlayerPrefs.GetInt ("Player09_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player09_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player09_glove01_Grade") + 1);
@@ -821,7 +821,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player10_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player10_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player10_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player10_glove_DEF", SecurityPlayerPrefs.GetInt ("Player10_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player10_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player10_glove01_Grade") + 1);
@@ -900,7 +900,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player11_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player11_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player11_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player11_glove_DEF", SecurityPlayerPrefs.GetInt ("Player11_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player11_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player11_glove01_Grade") + 1);
@@ -979,7 +979,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player12_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player12_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player12_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player12_glove_DEF", SecurityPlayerPrefs.GetInt ("Player12_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player12_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player12_glove01_Grade") + 1);
@@ -1059,7 +1059,7 @@ if (SecurityPlayerPrefs.GetInt ("Player01_glove01_Grade") - 1 <= 1) {// +0, +1ì
 						SecurityPlayerPrefs.SetFloat ("Player13_AttackRange", 5f);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player13_glove01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player13_glove01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player13_glove_DEF", SecurityPlayerPrefs.GetInt ("Player13_glove_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player13_glove01_Grade", SecurityPlayerPrefs.GetInt ("Player13_glove01_Grade") + 1);
