@@ -77,7 +77,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Shown +5 or below (stored 6 or below) uses Chance_Armor_low. A success here
                 // leaves the range untouched, because range only moves from +6 upward. A success
                 // from shown +5 lands on +6, so the next upgrade goes through the high block.
-                if ((SecurityPlayerPrefs.GetInt("Player01_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player01_glove02_Grade") - 1 <= 5)){//+5강 까지
                     // Same success rule as above: Up 1..100 against Chance_Armor_low, passing when
                     // Up is equal or higher.
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
@@ -160,7 +160,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player02_AttackRange",7f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player02_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player02_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player02_glove_DEF",SecurityPlayerPrefs.GetInt("Player02_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player02_glove02_Grade",SecurityPlayerPrefs.GetInt("Player02_glove02_Grade") + 1);//강화단계 +1
@@ -221,7 +221,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player03_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player03_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player03_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player03_glove_DEF",SecurityPlayerPrefs.GetInt("Player03_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player03_glove02_Grade",SecurityPlayerPrefs.GetInt("Player03_glove02_Grade") + 1);//강화단계 +1
@@ -280,7 +280,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player04_AttackRange",5.5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player04_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player04_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player04_glove_DEF",SecurityPlayerPrefs.GetInt("Player04_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player04_glove02_Grade",SecurityPlayerPrefs.GetInt("Player04_glove02_Grade") + 1);//강화단계 +1
@@ -337,7 +337,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player05_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player05_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player05_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player05_glove_DEF",SecurityPlayerPrefs.GetInt("Player05_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player05_glove02_Grade",SecurityPlayerPrefs.GetInt("Player05_glove02_Grade") + 1);//강화단계 +1
@@ -393,7 +393,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player06_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player06_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player06_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player06_glove_DEF",SecurityPlayerPrefs.GetInt("Player06_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player06_glove02_Grade",SecurityPlayerPrefs.GetInt("Player06_glove02_Grade") + 1);//강화단계 +1
@@ -449,7 +449,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player07_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player07_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player07_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player07_glove_DEF",SecurityPlayerPrefs.GetInt("Player07_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player07_glove02_Grade",SecurityPlayerPrefs.GetInt("Player07_glove02_Grade") + 1);//강화단계 +1
@@ -505,7 +505,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player08_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player08_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player08_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player08_glove_DEF",SecurityPlayerPrefs.GetInt("Player08_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player08_glove02_Grade",SecurityPlayerPrefs.GetInt("Player08_glove02_Grade") + 1);//강화단계 +1
@@ -561,7 +561,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player09_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player09_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player09_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player09_glove_DEF",SecurityPlayerPrefs.GetInt("Player09_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player09_glove02_Grade",SecurityPlayerPrefs.GetInt("Player09_glove02_Grade") + 1);//강화단계 +1
@@ -617,7 +617,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player10_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player10_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player10_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player10_glove_DEF",SecurityPlayerPrefs.GetInt("Player10_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player10_glove02_Grade",SecurityPlayerPrefs.GetInt("Player10_glove02_Grade") + 1);//강화단계 +1
@@ -673,7 +673,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player11_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player11_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player11_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player11_glove_DEF",SecurityPlayerPrefs.GetInt("Player11_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player11_glove02_Grade",SecurityPlayerPrefs.GetInt("Player11_glove02_Grade") + 1);//강화단계 +1
@@ -729,7 +729,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player12_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player12_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player12_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player12_glove_DEF",SecurityPlayerPrefs.GetInt("Player12_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player12_glove02_Grade",SecurityPlayerPrefs.GetInt("Player12_glove02_Grade") + 1);//강화단계 +1
@@ -786,7 +786,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player13_AttackRange",5f);//공격범위 초기화
                     }
                 }
-                if ((SecurityPlayerPrefs.GetInt("Player13_glove02_Grade") - 1 <= 5)){//+5강 까지
+                else if ((SecurityPlayerPrefs.GetInt("Player13_glove02_Grade") - 1 <= 5)){//+5강 까지
                     if (Up >= Chance_Armor_low ){//랜덤값이 시도확률 보다 높은 경우
                         SecurityPlayerPrefs.SetInt("Player13_glove_DEF",SecurityPlayerPrefs.GetInt("Player13_glove_DEF") + 10);//방어력 -> 10 추가
                         SecurityPlayerPrefs.SetInt("Player13_glove02_Grade",SecurityPlayerPrefs.GetInt("Player13_glove02_Grade") + 1);//강화단계 +1
