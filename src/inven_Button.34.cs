@@ -69,10 +69,10 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player01_AttackRange",5.0f);
                     }
                 }
-                // This block runs after the one above and reads the grade again. A success there
-                // leaves the shown grade at 7 or more, so this block is then skipped, and one
-                // click gives at most one high-tier raise.
-                if(SecurityPlayerPrefs.GetInt("Player01_glove04_Grade")-1 <= 5)
+                // This block runs only when the one above did not, and reads the grade again. A
+                // success there leaves the shown grade at 7 or more, so this block is then skipped,
+                // and one click gives at most one high-tier raise.
+                else if(SecurityPlayerPrefs.GetInt("Player01_glove04_Grade")-1 <= 5)
                 {
                     // Below shown grade 6, a success adds defence and grade but changes no attack
                     // range.
@@ -166,7 +166,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player02_AttackRange",7.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player02_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player02_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -237,7 +237,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player03_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player03_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player03_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -310,7 +310,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player04_AttackRange",5.5f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player04_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player04_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -380,7 +380,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player05_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player05_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player05_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -447,7 +447,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player06_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player06_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player06_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -514,7 +514,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player07_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player07_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player07_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -580,7 +580,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player08_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player08_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player08_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -649,7 +649,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player09_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player09_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player09_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -718,7 +718,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player10_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player10_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player10_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -787,7 +787,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player11_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player11_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player11_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -856,7 +856,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player12_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player12_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player12_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -926,7 +926,7 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player13_AttackRange",5.0f);
                     }
                 }
-                if(SecurityPlayerPrefs.GetInt("Player13_glove04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player13_glove04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
