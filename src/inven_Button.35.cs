@@ -60,8 +60,8 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetInt("Player01_boots_DEF",0);
 						// Hides the equipped boots02 object as part of the reset.
 						boots02_EQUIP.SetActive(false);
-						// A stored grade of 0 reads as visible level -1 in the checks below. That
-						// falls into the low-tier check that follows.
+						// A stored grade of 0 reads as visible level -1 in the checks below. The
+						// low-tier check that follows is skipped, since it is an else branch.
 						SecurityPlayerPrefs.SetInt("Player01_boots02_Grade",0);
 						
 						// Failure puts this character back to its base speed. Each character has
@@ -69,7 +69,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player01_MoveSpeed",2.5f); //이동속도 다시 기본값으로
 						ps01.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player01_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player01_boots02_Grade")-1 <= 5){ //6단계 미만일 시
+				} else if(SecurityPlayerPrefs.GetInt("Player01_boots02_Grade")-1 <= 5){ //6단계 미만일 시
 					// The low tier uses Chance_Armor_low. It changes only defence and grade and
 					// leaves speed alone.
 					if(Up >= Chance_Armor_low){ //단계가 6 미만이고 Chance_Armor_low에 설정한 확률보다 뽑힌 값이 높으면 강화 성공 코드
@@ -155,7 +155,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player02_MoveSpeed",2.3f);
 						ps02.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player02_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player02_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player02_boots02_Grade")-1 <= 5){
 					// Low-tier test with the same Up.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player02_boots_DEF",SecurityPlayerPrefs.GetInt("Player02_boots_DEF") + 10);
@@ -221,7 +221,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player03_MoveSpeed",2.7f);
 						ps03.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player03_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player03_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player03_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player03_boots_DEF",SecurityPlayerPrefs.GetInt("Player03_boots_DEF") + 10);
@@ -286,7 +286,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player04_MoveSpeed",2.6f);
 						ps04.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player04_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player04_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player04_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player04_boots_DEF",SecurityPlayerPrefs.GetInt("Player04_boots_DEF") + 10);
@@ -350,7 +350,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player05_MoveSpeed",2.6f);
 						ps05.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player05_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player05_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player05_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player05_boots_DEF",SecurityPlayerPrefs.GetInt("Player05_boots_DEF") + 10);
@@ -415,7 +415,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player06_MoveSpeed",2.5f);
 						ps06.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player06_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player06_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player06_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player06_boots_DEF",SecurityPlayerPrefs.GetInt("Player06_boots_DEF") + 10);
@@ -480,7 +480,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player07_MoveSpeed",2.4f);
 						ps07.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player07_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player07_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player07_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player07_boots_DEF",SecurityPlayerPrefs.GetInt("Player07_boots_DEF") + 10);
@@ -545,7 +545,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player08_MoveSpeed",2.4f);
 						ps08.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player08_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player08_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player08_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player08_boots_DEF",SecurityPlayerPrefs.GetInt("Player08_boots_DEF") + 10);
@@ -610,7 +610,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player09_MoveSpeed",2.5f);
 						ps09.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player09_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player09_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player09_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player09_boots_DEF",SecurityPlayerPrefs.GetInt("Player09_boots_DEF") + 10);
@@ -675,7 +675,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player10_MoveSpeed",2.5f);
 						ps10.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player10_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player10_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player10_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player10_boots_DEF",SecurityPlayerPrefs.GetInt("Player10_boots_DEF") + 10);
@@ -740,7 +740,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player11_MoveSpeed",2.5f);
 						ps11.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player11_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player11_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player11_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player11_boots_DEF",SecurityPlayerPrefs.GetInt("Player11_boots_DEF") + 10);
@@ -805,7 +805,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player12_MoveSpeed",2.5f);
 						ps12.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player12_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player12_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player12_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player12_boots_DEF",SecurityPlayerPrefs.GetInt("Player12_boots_DEF") + 10);
@@ -871,7 +871,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player13_MoveSpeed",2.5f);
 						ps13.PlayerSpeed = SecurityPlayerPrefs.GetFloat("Player13_MoveSpeed");
 					} 
-				} if(SecurityPlayerPrefs.GetInt("Player13_boots02_Grade")-1 <= 5){
+				} else if(SecurityPlayerPrefs.GetInt("Player13_boots02_Grade")-1 <= 5){
 					// Low-tier test.
 					if(Up >= Chance_Armor_low){ 
 						SecurityPlayerPrefs.SetInt("Player13_boots_DEF",SecurityPlayerPrefs.GetInt("Player13_boots_DEF") + 10);
