@@ -95,7 +95,7 @@ public partial class inven_Button : MonoBehaviour
                 // This branch runs after the high-grade branch, so a success here that lifts +5 to
                 // +6 is not rolled again in the same call. Grades +0 to +5 use the low-grade
                 // threshold.
-                if ((SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player01_boots03_Grade") - 1) <= 5)
                 {
                     // Uses the same single roll, compared against the low threshold.
                     if (Up >= Chance_Armor_low)
@@ -180,7 +180,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player02_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -248,7 +248,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player03_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -316,7 +316,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player04_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -384,7 +384,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player05_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -452,7 +452,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player06_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -520,7 +520,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player07_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -588,7 +588,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player08_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -656,7 +656,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player09_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -724,7 +724,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player10_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -792,7 +792,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player11_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -860,7 +860,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player12_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -928,7 +928,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if ((SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") - 1) <= 5)
+                else if ((SecurityPlayerPrefs.GetInt("Player13_boots03_Grade") - 1) <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
