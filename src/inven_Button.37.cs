@@ -87,11 +87,10 @@ public void boots04_Up_Yes()
             }
             }
 
-            // This is a separate test, not an else, and it reads the stored grade again after the
-            // high-tier block above may already have written it. A success there leaves the shown
-            // grade at 7 or more, so this block is skipped. No new number is drawn here: any roll
-            // in this block uses the Up drawn at the start of the call.
-            if(SecurityPlayerPrefs.GetInt("Player01_boots04_Grade")-1 <= 5)
+            // This test is the else of the high-tier one, so it runs only when that block did not,
+            // and a grade reset there is not rolled again here. No new number is drawn here: any
+            // roll in this block uses the Up drawn at the start of the call.
+            else if(SecurityPlayerPrefs.GetInt("Player01_boots04_Grade")-1 <= 5)
             {
             // Low tier, shown grade 5 or less. A success adds 10 defence and one grade but leaves
             // move speed alone, so speed changes only on the high tier or on a failure. A success
@@ -206,7 +205,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player02_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player02_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -296,7 +295,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player03_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player03_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -385,7 +384,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player04_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player04_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -467,7 +466,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player05_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player05_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -552,7 +551,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player06_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player06_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -639,7 +638,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player07_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player07_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -726,7 +725,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player08_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player08_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -812,7 +811,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player09_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player09_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -899,7 +898,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player10_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player10_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -986,7 +985,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player11_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player11_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -1070,7 +1069,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player12_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player12_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
@@ -1158,7 +1157,7 @@ public void boots04_Up_Yes()
                     }
                 }
 
-                if(SecurityPlayerPrefs.GetInt("Player13_boots04_Grade")-1 <= 5)
+                else if(SecurityPlayerPrefs.GetInt("Player13_boots04_Grade")-1 <= 5)
                 {
                     if(Up >= Chance_Armor_low)
                     {
