@@ -75,10 +75,10 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player01_GuardActivate", 8);
                     }
                 }
-                // The grade is read again here, after the high-tier block may have changed it.
+                // This tier is only checked when the high-tier block did not run.
                 // Shown +5 and below uses the low-tier chance. A stored grade of 0 (shown as -1)
                 // also falls in this tier.
-                if (SecurityPlayerPrefs.GetInt("Player01_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player01_shield01_Grade") - 1 <= 5)
                 {
                     // Same rule as the high tier, with the lower threshold: the chance is (101 -
                     // Chance_Armor_low) in 100. For example, a threshold of 30 succeeds on 30 to
@@ -170,7 +170,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player02_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player02_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -243,7 +243,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player03_GuardActivate", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player03_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -312,7 +312,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player04_GuardActivate", 6);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player04_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -381,7 +381,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player05_GuardActivate", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -450,7 +450,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player06_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player06_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -519,7 +519,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player07_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -588,7 +588,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player08_GuardActivate", 3);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player08_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -657,7 +657,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player09_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -726,7 +726,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player10_GuardActivate", 2);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player10_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -795,7 +795,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player11_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -864,7 +864,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player12_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -933,7 +933,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player13_GuardActivate", 2);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player13_shield01_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_shield01_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
