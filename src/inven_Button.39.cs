@@ -92,13 +92,12 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player01_GuardActivate", 8);
                     }
                 }
-                // This test reads the grade again, after the block above may have raised it, so
-                // the +6-and-up block has to stay first. With this order, a success at +5 moves
-                // the shield to +6 here and is not tested a second time. If the two blocks were
-                // swapped, a shield at +5 that succeeded would reach +6 in the first block and
-                // then be rolled again against the high threshold in the second, using the same
-                // value of Up, so one scroll could give two upgrades.
-                if (SecurityPlayerPrefs.GetInt("Player01_shield02_Grade") - 1 <= 5)
+                // This test is only reached when the block above did not run, so a shield that
+                // was rolled at +6 and up is not rolled again here. With this order, a success at
+                // +5 moves the shield to +6 here and is not tested a second time. Because of the
+                // else, only one of the two blocks runs for a roll, using the one value of Up, so
+                // one scroll gives at most one upgrade.
+                else if (SecurityPlayerPrefs.GetInt("Player01_shield02_Grade") - 1 <= 5)
                 {
                     // The low threshold covers shown grades from +5 down, including -1 when the
                     // stored grade is 0.
@@ -202,7 +201,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player02_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player02_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -275,7 +274,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player03_GuardActivate", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player03_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -348,7 +347,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player04_GuardActivate", 6);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player04_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -421,7 +420,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player05_GuardActivate", 0);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -494,7 +493,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player06_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player06_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -567,7 +566,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player07_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -640,7 +639,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player08_GuardActivate", 3);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player08_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -713,7 +712,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player09_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -786,7 +785,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player10_GuardActivate", 2);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player10_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -859,7 +858,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player11_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -932,7 +931,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player12_GuardActivate", 1);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -1005,7 +1004,7 @@ public partial class inven_Button : MonoBehaviour
                         SecurityPlayerPrefs.SetInt("Player13_GuardActivate", 2);
                     }
                 }
-                if (SecurityPlayerPrefs.GetInt("Player13_shield02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_shield02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
