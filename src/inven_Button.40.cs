@@ -98,7 +98,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player01_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player01_shield03_Grade")-1 <= 5)
                          {
                               // Shown grades up to +5, stored 6 or less, use Chance_Armor_low. A
                               // shield reset to stored 0 also falls in this band. A success from
@@ -245,7 +245,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player02_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player02_shield03_Grade")-1 <= 5)
                          {
                               // Player02's low band: shown +5 and below, including a reset shield,
                               // uses Chance_Armor_low.
@@ -363,7 +363,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player03_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player03_shield03_Grade")-1 <= 5)
                          {
                               // Player03 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -476,7 +476,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player04_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player04_shield03_Grade")-1 <= 5)
                          {
                               // Player04 at shown +5 or less uses Chance_Armor_low. A success at
                               // +5 lands on +6, and the next attempt rolls against the high
@@ -591,7 +591,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player05_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player05_shield03_Grade")-1 <= 5)
                          {
                               // Player05 below shown +6, including a reset shield, uses
                               // Chance_Armor_low.
@@ -706,7 +706,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player06_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player06_shield03_Grade")-1 <= 5)
                          {
                               // Player06 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -819,7 +819,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player07_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player07_shield03_Grade")-1 <= 5)
                          {
                               // Player07 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -931,7 +931,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player08_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player08_shield03_Grade")-1 <= 5)
                          {
                               // Player08 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -1042,7 +1042,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player09_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player09_shield03_Grade")-1 <= 5)
                          {
                               // Player09 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -1153,7 +1153,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player10_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player10_shield03_Grade")-1 <= 5)
                          {
                               // Player10 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -1264,7 +1264,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player11_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player11_shield03_Grade")-1 <= 5)
                          {
                               // Player11 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -1374,7 +1374,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player12_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player12_shield03_Grade")-1 <= 5)
                          {
                               // Player12 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
@@ -1483,7 +1483,7 @@ public partial class inven_Button : MonoBehaviour
                                 }
                          }
                          //6강화 이하로는 높은 확률로 강화 
-                        if(SecurityPlayerPrefs.GetInt("Player13_shield03_Grade")-1 <= 5)
+                        else if(SecurityPlayerPrefs.GetInt("Player13_shield03_Grade")-1 <= 5)
                          {
                               // Player13 below shown +6 uses Chance_Armor_low.
                               if(Up>=Chance_Armor_low)
