@@ -53,7 +53,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 //+6강 이하
-                if (SecurityPlayerPrefs.GetInt("Player01_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player01_shield04_Grade") - 1 <= 5)
                 {
                     //랜덤 확률이 지정 확률보다 크거나 같을 시
                     if (Up >= Chance_Armor_low)
@@ -123,7 +123,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player02_GuardActivate", 1);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player02_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -184,7 +184,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player03_GuardActivate", 0);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player03_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -245,7 +245,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player04_GuardActivate", 6);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player04_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -306,7 +306,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player05_GuardActivate", 0);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -367,7 +367,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player06_GuardActivate", 1);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player06_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -428,7 +428,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player07_GuardActivate", 1);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -489,7 +489,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player08_GuardActivate", 3);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player08_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -550,7 +550,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player09_GuardActivate", 1);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -611,7 +611,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player10_GuardActivate", 2);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player10_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -672,7 +672,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player11_GuardActivate", 1);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -733,7 +733,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player12_GuardActivate", 1);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -794,7 +794,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player13_GuardActivate", 2);
 					}
                 }
-                if (SecurityPlayerPrefs.GetInt("Player13_shield04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_shield04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
