@@ -37,11 +37,10 @@ public partial class inven_Button : MonoBehaviour {
                 // writes.
                 if (SecurityPlayerPrefs.GetInt("Player01_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player01_cape_DEF", SecurityPlayerPrefs.GetInt("Player01_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player01_cape01_Grade", SecurityPlayerPrefs.GetInt("Player01_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player01_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player01_EvasionActivate", 9); if (SecurityPlayerPrefs.GetInt("Player01_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player01_EvasionActivate", 11); } } else { SecurityPlayerPrefs.SetInt("Player01_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player01_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player01_EvasionActivate", 8); } }
 
-                // This test reads the grade again after the high-grade step above, so it must stay
-                // after that step. A success there lifts the stored grade to 8 or more, which
-                // keeps this branch from rolling again on the same scroll. A cape that came in at
-                // +5 or lower skips the step above and is handled here.
-                if (SecurityPlayerPrefs.GetInt("Player01_cape01_Grade") - 1 <= 5) {
+                // This step runs only when the high-grade step above was skipped, so a cape that
+                // failed or succeeded there is not rolled again on the same scroll. A cape that
+                // came in at +5 or lower skips the step above and is handled here.
+                else if (SecurityPlayerPrefs.GetInt("Player01_cape01_Grade") - 1 <= 5) {
                     // This is the low-grade step, for a shown grade of +5 and below (stored 6 or
                     // less), and it uses Chance_Armor_low instead of Chance_Armor_high. The move
                     // from +5 to +6 is the last one at this chance. Evasion is not written on
@@ -112,7 +111,7 @@ public partial class inven_Button : MonoBehaviour {
 
 
 
-                if (SecurityPlayerPrefs.GetInt("Player02_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player02_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player02_cape_DEF", SecurityPlayerPrefs.GetInt("Player02_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player02_cape01_Grade", SecurityPlayerPrefs.GetInt("Player02_cape01_Grade") + 1);
@@ -145,7 +144,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 03 evasion: success from +6 up writes 6, and 8 once the new shown grade is
                 // +10 or more; failure writes 5.
                 if (SecurityPlayerPrefs.GetInt("Player03_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player03_cape_DEF", SecurityPlayerPrefs.GetInt("Player03_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player03_cape01_Grade", SecurityPlayerPrefs.GetInt("Player03_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player03_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player03_EvasionActivate", 6); if (SecurityPlayerPrefs.GetInt("Player03_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player03_EvasionActivate", 8); } } else { SecurityPlayerPrefs.SetInt("Player03_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player03_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player03_EvasionActivate", 5); } }
-                if (SecurityPlayerPrefs.GetInt("Player03_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player03_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player03_cape_DEF", SecurityPlayerPrefs.GetInt("Player03_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player03_cape01_Grade", SecurityPlayerPrefs.GetInt("Player03_cape01_Grade") + 1);
@@ -177,7 +176,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 04 evasion: success from +6 up writes 1, and 3 once the new shown grade is
                 // +10 or more; failure writes 0.
                 if (SecurityPlayerPrefs.GetInt("Player04_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player04_cape_DEF", SecurityPlayerPrefs.GetInt("Player04_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player04_cape01_Grade", SecurityPlayerPrefs.GetInt("Player04_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player04_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player04_EvasionActivate", 1); if (SecurityPlayerPrefs.GetInt("Player04_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player04_EvasionActivate", 3); } } else { SecurityPlayerPrefs.SetInt("Player04_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player04_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player04_EvasionActivate", 0); } }
-                if (SecurityPlayerPrefs.GetInt("Player04_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player04_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player04_cape_DEF", SecurityPlayerPrefs.GetInt("Player04_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player04_cape01_Grade", SecurityPlayerPrefs.GetInt("Player04_cape01_Grade") + 1);
@@ -209,7 +208,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 05 evasion: success from +6 up writes 4, and 6 once the new shown grade is
                 // +10 or more; failure writes 3.
                 if (SecurityPlayerPrefs.GetInt("Player05_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player05_cape_DEF", SecurityPlayerPrefs.GetInt("Player05_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player05_cape01_Grade", SecurityPlayerPrefs.GetInt("Player05_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player05_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player05_EvasionActivate", 4); if (SecurityPlayerPrefs.GetInt("Player05_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player05_EvasionActivate", 6); } } else { SecurityPlayerPrefs.SetInt("Player05_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player05_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player05_EvasionActivate", 3); } }
-                if (SecurityPlayerPrefs.GetInt("Player05_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player05_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player05_cape_DEF", SecurityPlayerPrefs.GetInt("Player05_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player05_cape01_Grade", SecurityPlayerPrefs.GetInt("Player05_cape01_Grade") + 1);
@@ -240,7 +239,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 06 evasion: success from +6 up writes 2, and 4 once the new shown grade is
                 // +10 or more; failure writes 1.
                 if (SecurityPlayerPrefs.GetInt("Player06_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player06_cape_DEF", SecurityPlayerPrefs.GetInt("Player06_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player06_cape01_Grade", SecurityPlayerPrefs.GetInt("Player06_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player06_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player06_EvasionActivate", 2); if (SecurityPlayerPrefs.GetInt("Player06_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player06_EvasionActivate", 4); } } else { SecurityPlayerPrefs.SetInt("Player06_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player06_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player06_EvasionActivate", 1); } }
-                if (SecurityPlayerPrefs.GetInt("Player06_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player06_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player06_cape_DEF", SecurityPlayerPrefs.GetInt("Player06_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player06_cape01_Grade", SecurityPlayerPrefs.GetInt("Player06_cape01_Grade") + 1);
@@ -271,7 +270,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 07 evasion: success from +6 up writes 1, and 3 once the new shown grade is
                 // +10 or more; failure writes 0.
                 if (SecurityPlayerPrefs.GetInt("Player07_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player07_cape_DEF", SecurityPlayerPrefs.GetInt("Player07_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player07_cape01_Grade", SecurityPlayerPrefs.GetInt("Player07_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player07_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player07_EvasionActivate", 1); if (SecurityPlayerPrefs.GetInt("Player07_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player07_EvasionActivate", 3); } } else { SecurityPlayerPrefs.SetInt("Player07_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player07_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player07_EvasionActivate", 0); } }
-                if (SecurityPlayerPrefs.GetInt("Player07_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player07_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player07_cape_DEF", SecurityPlayerPrefs.GetInt("Player07_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player07_cape01_Grade", SecurityPlayerPrefs.GetInt("Player07_cape01_Grade") + 1);
@@ -302,7 +301,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 08 evasion: success from +6 up writes 2, and 4 once the new shown grade is
                 // +10 or more; failure writes 1.
                 if (SecurityPlayerPrefs.GetInt("Player08_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player08_cape_DEF", SecurityPlayerPrefs.GetInt("Player08_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player08_cape01_Grade", SecurityPlayerPrefs.GetInt("Player08_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player08_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player08_EvasionActivate", 2); if (SecurityPlayerPrefs.GetInt("Player08_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player08_EvasionActivate", 4); } } else { SecurityPlayerPrefs.SetInt("Player08_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player08_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player08_EvasionActivate", 1); } }
-                if (SecurityPlayerPrefs.GetInt("Player08_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player08_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player08_cape_DEF", SecurityPlayerPrefs.GetInt("Player08_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player08_cape01_Grade", SecurityPlayerPrefs.GetInt("Player08_cape01_Grade") + 1);
@@ -333,7 +332,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 09 evasion: success from +6 up writes 2, and 4 once the new shown grade is
                 // +10 or more; failure writes 1.
                 if (SecurityPlayerPrefs.GetInt("Player09_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player09_cape_DEF", SecurityPlayerPrefs.GetInt("Player09_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player09_cape01_Grade", SecurityPlayerPrefs.GetInt("Player09_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player09_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player09_EvasionActivate", 2); if (SecurityPlayerPrefs.GetInt("Player09_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player09_EvasionActivate", 4); } } else { SecurityPlayerPrefs.SetInt("Player09_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player09_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player09_EvasionActivate", 1); } }
-                if (SecurityPlayerPrefs.GetInt("Player09_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player09_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player09_cape_DEF", SecurityPlayerPrefs.GetInt("Player09_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player09_cape01_Grade", SecurityPlayerPrefs.GetInt("Player09_cape01_Grade") + 1);
@@ -365,7 +364,7 @@ public partial class inven_Button : MonoBehaviour {
                 // +10 or more; failure writes 0. Here the step at +10 is one above the +6 value,
                 // where most heroes step by two.
                 if (SecurityPlayerPrefs.GetInt("Player10_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player10_cape_DEF", SecurityPlayerPrefs.GetInt("Player10_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player10_cape01_Grade", SecurityPlayerPrefs.GetInt("Player10_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player10_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player10_EvasionActivate", 1); if (SecurityPlayerPrefs.GetInt("Player10_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player10_EvasionActivate", 2); } } else { SecurityPlayerPrefs.SetInt("Player10_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player10_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player10_EvasionActivate", 0); } }
-                if (SecurityPlayerPrefs.GetInt("Player10_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player10_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player10_cape_DEF", SecurityPlayerPrefs.GetInt("Player10_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player10_cape01_Grade", SecurityPlayerPrefs.GetInt("Player10_cape01_Grade") + 1);
@@ -396,7 +395,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 11 evasion: success from +6 up writes 4, and 6 once the new shown grade is
                 // +10 or more; failure writes 3.
                 if (SecurityPlayerPrefs.GetInt("Player11_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player11_cape_DEF", SecurityPlayerPrefs.GetInt("Player11_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player11_cape01_Grade", SecurityPlayerPrefs.GetInt("Player11_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player11_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player11_EvasionActivate", 4); if (SecurityPlayerPrefs.GetInt("Player11_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player11_EvasionActivate", 6); } } else { SecurityPlayerPrefs.SetInt("Player11_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player11_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player11_EvasionActivate", 3); } }
-                if (SecurityPlayerPrefs.GetInt("Player11_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player11_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player11_cape_DEF", SecurityPlayerPrefs.GetInt("Player11_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player11_cape01_Grade", SecurityPlayerPrefs.GetInt("Player11_cape01_Grade") + 1);
@@ -427,7 +426,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 12 evasion: success from +6 up writes 2, and 4 once the new shown grade is
                 // +10 or more; failure writes 1.
                 if (SecurityPlayerPrefs.GetInt("Player12_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player12_cape_DEF", SecurityPlayerPrefs.GetInt("Player12_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player12_cape01_Grade", SecurityPlayerPrefs.GetInt("Player12_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player12_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player12_EvasionActivate", 2); if (SecurityPlayerPrefs.GetInt("Player12_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player12_EvasionActivate", 4); } } else { SecurityPlayerPrefs.SetInt("Player12_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player12_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player12_EvasionActivate", 1); } }
-                if (SecurityPlayerPrefs.GetInt("Player12_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player12_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player12_cape_DEF", SecurityPlayerPrefs.GetInt("Player12_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player12_cape01_Grade", SecurityPlayerPrefs.GetInt("Player12_cape01_Grade") + 1);
@@ -460,7 +459,7 @@ public partial class inven_Button : MonoBehaviour {
                 // Hero 13 evasion: success from +6 up writes 2, and 4 once the new shown grade is
                 // +10 or more; failure writes 1.
                 if (SecurityPlayerPrefs.GetInt("Player13_cape01_Grade") - 1 >= 6) { if (Up >= Chance_Armor_high) { SecurityPlayerPrefs.SetInt("Player13_cape_DEF", SecurityPlayerPrefs.GetInt("Player13_cape_DEF") + 10); SecurityPlayerPrefs.SetInt("Player13_cape01_Grade", SecurityPlayerPrefs.GetInt("Player13_cape01_Grade") + 1); cape01_EquipGrade.text = "+" + (SecurityPlayerPrefs.GetInt("Player13_cape01_Grade") - 1); SecurityPlayerPrefs.SetInt("Player13_EvasionActivate", 2); if (SecurityPlayerPrefs.GetInt("Player13_cape01_Grade") - 1 >= 10) { SecurityPlayerPrefs.SetInt("Player13_EvasionActivate", 4); } } else { SecurityPlayerPrefs.SetInt("Player13_cape_DEF", 0); cape01_EQUIP.SetActive(false); SecurityPlayerPrefs.SetInt("Player13_cape01_Grade", 0); SecurityPlayerPrefs.SetInt("Player13_EvasionActivate", 1); } }
-                if (SecurityPlayerPrefs.GetInt("Player13_cape01_Grade") - 1 <= 5) {
+                else if (SecurityPlayerPrefs.GetInt("Player13_cape01_Grade") - 1 <= 5) {
                     if (Up >= Chance_Armor_low) {
                         SecurityPlayerPrefs.SetInt("Player13_cape_DEF", SecurityPlayerPrefs.GetInt("Player13_cape_DEF") + 10);
                         SecurityPlayerPrefs.SetInt("Player13_cape01_Grade", SecurityPlayerPrefs.GetInt("Player13_cape01_Grade") + 1);
