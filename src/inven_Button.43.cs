@@ -65,11 +65,11 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				// Low band: shown +5 and below, which includes a stored 0 (-1 here). The grade is
-				// read again, so whatever the high band just wrote decides whether this block runs
-				// as well. If this block came first, a success from +5 to +6 would send the same
-				// roll straight on into the high band, so keep this order.
-				if (SecurityPlayerPrefs.GetInt ("Player01_cape02_Grade") - 1 <= 5) {
+				// Low band: shown +5 and below, which includes a stored 0 (-1 here). This block
+				// only runs when the high band did not, so one roll is applied once. If this block
+				// came first, a success from +5 to +6 would send the same roll straight on into the
+				// high band, so keep this order.
+				else if (SecurityPlayerPrefs.GetInt ("Player01_cape02_Grade") - 1 <= 5) {
 
 					// A success here leaves EvasionActivate untouched, so it keeps whatever value
 					// it held before.
@@ -155,7 +155,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player02_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player02_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player02_cape_DEF", SecurityPlayerPrefs.GetInt ("Player02_cape_DEF") + 10);
@@ -221,7 +221,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player03_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player03_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player03_cape_DEF", SecurityPlayerPrefs.GetInt ("Player03_cape_DEF") + 10);
@@ -286,7 +286,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player04_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player04_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player04_cape_DEF", SecurityPlayerPrefs.GetInt ("Player04_cape_DEF") + 10);
@@ -351,7 +351,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player05_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player05_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player05_cape_DEF", SecurityPlayerPrefs.GetInt ("Player05_cape_DEF") + 10);
@@ -416,7 +416,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player06_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player06_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player06_cape_DEF", SecurityPlayerPrefs.GetInt ("Player06_cape_DEF") + 10);
@@ -481,7 +481,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player07_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player07_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player07_cape_DEF", SecurityPlayerPrefs.GetInt ("Player07_cape_DEF") + 10);
@@ -546,7 +546,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player08_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player08_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player08_cape_DEF", SecurityPlayerPrefs.GetInt ("Player08_cape_DEF") + 10);
@@ -611,7 +611,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player09_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player09_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player09_cape_DEF", SecurityPlayerPrefs.GetInt ("Player09_cape_DEF") + 10);
@@ -676,7 +676,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player10_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player10_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player10_cape_DEF", SecurityPlayerPrefs.GetInt ("Player10_cape_DEF") + 10);
@@ -741,7 +741,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player11_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player11_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player11_cape_DEF", SecurityPlayerPrefs.GetInt ("Player11_cape_DEF") + 10);
@@ -806,7 +806,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player12_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player12_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player12_cape_DEF", SecurityPlayerPrefs.GetInt ("Player12_cape_DEF") + 10);
@@ -871,7 +871,7 @@ public partial class inven_Button : MonoBehaviour {
 
 				}
 
-				if (SecurityPlayerPrefs.GetInt ("Player13_cape02_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player13_cape02_Grade") - 1 <= 5) {
 
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player13_cape_DEF", SecurityPlayerPrefs.GetInt ("Player13_cape_DEF") + 10);
