@@ -81,11 +81,10 @@ public partial class inven_Button : MonoBehaviour
 
                     }
                 }
-                // This is a separate if, not an else, and it reads the grade again after the block
-                // above has run. Keeping the high tier first means a cape raised from +5 to +6
-                // here is not rolled a second time in the same press. Putting this block first
-                // would make that possible.
-                if (SecurityPlayerPrefs.GetInt("Player01_cape03_Grade") - 1 <= 5)
+                // This is an else-if, so it runs only when the high-tier block above did not. A
+                // cape reset by the high tier, or raised from +5 to +6 here, is not rolled a
+                // second time in the same press.
+                else if (SecurityPlayerPrefs.GetInt("Player01_cape03_Grade") - 1 <= 5)
                 {
                     // Displayed +5 and below, including the -1 of a reset cape, roll against
                     // Chance_Armor_low.
@@ -193,7 +192,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player02_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -274,7 +273,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player03_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -357,7 +356,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player04_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -441,7 +440,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player05_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -523,7 +522,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player06_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -605,7 +604,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player07_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -686,7 +685,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player08_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -766,7 +765,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player09_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -846,7 +845,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player10_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -927,7 +926,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player11_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -1006,7 +1005,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player12_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -1085,7 +1084,7 @@ public partial class inven_Button : MonoBehaviour
 
 
                 }
-                if (SecurityPlayerPrefs.GetInt("Player13_cape03_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_cape03_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
