@@ -75,12 +75,11 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player01_EvasionActivate", 8);
 					}
 				}
-				// This test reads the grade again after the high-tier block, so the order of the
-				// two blocks matters. A high-tier success leaves the shown grade at +7 or more,
-				// and this block is then skipped. If this block ran first, a +5 to +6 success
-				// would fall straight into the high-tier test and get a second upgrade from the
-				// same scroll and roll.
-				if (SecurityPlayerPrefs.GetInt("Player01_cape04_Grade") - 1 <= 5)
+				// This test runs only when the high-tier test did not match, so a hero gets at
+				// most one roll per scroll. A high-tier success leaves the shown grade at +7 or
+				// more, and this block is then skipped. A high-tier failure that resets the grade
+				// is not rolled again here.
+				else if (SecurityPlayerPrefs.GetInt("Player01_cape04_Grade") - 1 <= 5)
 				{
 					// The low tier is judged against Chance_Armor_low, using the same Up as the
 					// high tier.
@@ -176,7 +175,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player02_EvasionActivate", 1);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player02_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player02_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -247,7 +246,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player03_EvasionActivate", 5);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player03_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player03_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -317,7 +316,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player04_EvasionActivate", 0);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player04_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player04_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -387,7 +386,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player05_EvasionActivate", 3);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player05_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player05_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -457,7 +456,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player06_EvasionActivate", 1);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player06_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player06_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -527,7 +526,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player07_EvasionActivate", 0);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player07_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player07_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -597,7 +596,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player08_EvasionActivate", 1);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player08_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player08_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -667,7 +666,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player09_EvasionActivate", 1);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player09_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player09_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -737,7 +736,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player10_EvasionActivate", 0);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player10_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player10_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -807,7 +806,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player11_EvasionActivate", 3);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player11_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player11_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -877,7 +876,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player12_EvasionActivate", 1);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player12_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player12_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
@@ -948,7 +947,7 @@ public partial class inven_Button : MonoBehaviour
 						SecurityPlayerPrefs.SetInt("Player13_EvasionActivate", 1);
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt("Player13_cape04_Grade") - 1 <= 5)
+				else if (SecurityPlayerPrefs.GetInt("Player13_cape04_Grade") - 1 <= 5)
 				{
 					if (Up >= Chance_Armor_low)
 					{
