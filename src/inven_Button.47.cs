@@ -71,9 +71,9 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player01_Skill_Cool", 1f);
 				}
 			}
-			// Low step: shown +5 or less (stored 6 or less) rolls against Chance_Armor_low. The
-			// grade is read again here, after the high step may already have written it.
-			if (SecurityPlayerPrefs.GetInt("Player01_ring02_Grade") - 1 <= 5)
+			// Low step: shown +5 or less (stored 6 or less) rolls against Chance_Armor_low. It
+			// runs only when the high step did not, so a ring broken there is not rolled again.
+			else if (SecurityPlayerPrefs.GetInt("Player01_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -166,7 +166,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player02_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player02_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player02_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -236,7 +236,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player03_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player03_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player03_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -309,7 +309,7 @@ public partial class inven_Button : MonoBehaviour
 			// Shown +5 (stored 6) is the last grade rolled against Chance_Armor_low. A success
 			// there moves the ring to +6, which is rolled against Chance_Armor_high from the next
 			// press on.
-			if (SecurityPlayerPrefs.GetInt("Player04_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player04_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -377,7 +377,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player05_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player05_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player05_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -446,7 +446,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player06_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player06_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player06_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -514,7 +514,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player07_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player07_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player07_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -582,7 +582,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player08_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player08_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player08_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -650,7 +650,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player09_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player09_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player09_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -718,7 +718,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player10_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player10_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player10_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -786,7 +786,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player11_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player11_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player11_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -854,7 +854,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player12_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player12_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player12_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
@@ -923,7 +923,7 @@ public partial class inven_Button : MonoBehaviour
 					SecurityPlayerPrefs.SetFloat("Player13_Skill_Cool", 1f);
 				}
 			}
-			if (SecurityPlayerPrefs.GetInt("Player13_ring02_Grade") - 1 <= 5)
+			else if (SecurityPlayerPrefs.GetInt("Player13_ring02_Grade") - 1 <= 5)
 			{
 				if (Up >= Chance_Armor_low)
 				{
