@@ -66,9 +66,9 @@ public partial class inven_Button : MonoBehaviour {
 			}
 			
 			// This band covers shown grade +5 and below (stored 6 or less), including a stored 0.
-			// The grade is read again here rather than reusing the earlier value, because the
-			// block above may just have written it.
-			if (SecurityPlayerPrefs.GetInt ("Player01_ring04_Grade") - 1 <= 5) {
+			// It runs only when the higher band above did not, so a ring lost there is not
+			// rolled again.
+			else if (SecurityPlayerPrefs.GetInt ("Player01_ring04_Grade") - 1 <= 5) {
 				// The lower band uses its own threshold, so the chance in this band can differ
 				// from the one above. The same rule applies: with threshold T, (101 - T) of the
 				// 100 rolls succeed.
@@ -174,7 +174,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player02_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player02_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player02_ring_DEF", SecurityPlayerPrefs.GetInt ("Player02_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player02_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player02_ring04_Grade") + 1);
@@ -258,7 +258,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player03_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player03_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player03_ring_DEF", SecurityPlayerPrefs.GetInt ("Player03_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player03_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player03_ring04_Grade") + 1);
@@ -340,7 +340,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player04_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player04_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player04_ring_DEF", SecurityPlayerPrefs.GetInt ("Player04_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player04_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player04_ring04_Grade") + 1);
@@ -422,7 +422,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player05_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player05_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player05_ring_DEF", SecurityPlayerPrefs.GetInt ("Player05_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player05_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player05_ring04_Grade") + 1);
@@ -504,7 +504,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player06_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player06_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player06_ring_DEF", SecurityPlayerPrefs.GetInt ("Player06_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player06_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player06_ring04_Grade") + 1);
@@ -586,7 +586,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player07_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player07_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player07_ring_DEF", SecurityPlayerPrefs.GetInt ("Player07_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player07_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player07_ring04_Grade") + 1);
@@ -668,7 +668,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player08_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player08_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player08_ring_DEF", SecurityPlayerPrefs.GetInt ("Player08_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player08_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player08_ring04_Grade") + 1);
@@ -750,7 +750,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player09_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player09_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player09_ring_DEF", SecurityPlayerPrefs.GetInt ("Player09_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player09_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player09_ring04_Grade") + 1);
@@ -832,7 +832,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player10_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player10_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player10_ring_DEF", SecurityPlayerPrefs.GetInt ("Player10_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player10_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player10_ring04_Grade") + 1);
@@ -914,7 +914,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player11_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player11_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player11_ring_DEF", SecurityPlayerPrefs.GetInt ("Player11_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player11_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player11_ring04_Grade") + 1);
@@ -996,7 +996,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player12_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player12_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player12_ring_DEF", SecurityPlayerPrefs.GetInt ("Player12_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player12_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player12_ring04_Grade") + 1);
@@ -1078,7 +1078,7 @@ public partial class inven_Button : MonoBehaviour {
 				
 			}
 			
-			if (SecurityPlayerPrefs.GetInt ("Player13_ring04_Grade") - 1 <= 5) {
+			else if (SecurityPlayerPrefs.GetInt ("Player13_ring04_Grade") - 1 <= 5) {
 				if (Up >= Chance_Armor_low) {
 					SecurityPlayerPrefs.SetInt ("Player13_ring_DEF", SecurityPlayerPrefs.GetInt ("Player13_ring_DEF") + 10);			
 					SecurityPlayerPrefs.SetInt ("Player13_ring04_Grade", SecurityPlayerPrefs.GetInt ("Player13_ring04_Grade") + 1);
