@@ -66,11 +66,11 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				// This check comes after the high-tier block and is not an else. After a success
-				// there, the shown grade is 7 or more, so this test is false and one roll cannot
-				// raise the grade twice. If this block were moved above the high-tier one, a +5 to
-				// +6 success here would also enter the high tier on the same roll.
-				if (SecurityPlayerPrefs.GetInt ("Player01_neck01_Grade") - 1 <= 5) {
+				// This check is the else of the high-tier block, so it runs only when that block did
+				// not, and one roll cannot raise the grade twice or undo a failure. If this block were
+				// moved above the high-tier one, a +5 to +6 success here would also enter the high
+				// tier on the same roll.
+				else if (SecurityPlayerPrefs.GetInt ("Player01_neck01_Grade") - 1 <= 5) {
 					// The low tier covers shown grades 5 and below, which includes a destroyed
 					// necklace at stored 0, and it tests against Chance_Armor_low. A success from
 					// stored 0 gives stored 1, shown as "+0".
@@ -152,7 +152,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player02_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player02_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player02_neck_DEF", SecurityPlayerPrefs.GetInt ("Player02_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player02_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player02_neck01_Grade") + 1);
@@ -215,7 +215,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player03_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player03_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player03_neck_DEF", SecurityPlayerPrefs.GetInt ("Player03_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player03_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player03_neck01_Grade") + 1);
@@ -278,7 +278,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player04_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player04_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player04_neck_DEF", SecurityPlayerPrefs.GetInt ("Player04_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player04_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player04_neck01_Grade") + 1);
@@ -341,7 +341,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player05_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player05_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player05_neck_DEF", SecurityPlayerPrefs.GetInt ("Player05_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player05_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player05_neck01_Grade") + 1);
@@ -404,7 +404,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player06_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player06_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player06_neck_DEF", SecurityPlayerPrefs.GetInt ("Player06_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player06_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player06_neck01_Grade") + 1);
@@ -469,7 +469,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player07_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player07_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player07_neck_DEF", SecurityPlayerPrefs.GetInt ("Player07_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player07_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player07_neck01_Grade") + 1);
@@ -532,7 +532,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player08_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player08_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player08_neck_DEF", SecurityPlayerPrefs.GetInt ("Player08_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player08_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player08_neck01_Grade") + 1);
@@ -594,7 +594,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player09_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player09_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player09_neck_DEF", SecurityPlayerPrefs.GetInt ("Player09_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player09_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player09_neck01_Grade") + 1);
@@ -656,7 +656,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player10_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player10_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player10_neck_DEF", SecurityPlayerPrefs.GetInt ("Player10_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player10_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player10_neck01_Grade") + 1);
@@ -718,7 +718,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player11_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player11_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player11_neck_DEF", SecurityPlayerPrefs.GetInt ("Player11_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player11_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player11_neck01_Grade") + 1);
@@ -781,7 +781,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player12_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player12_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player12_neck_DEF", SecurityPlayerPrefs.GetInt ("Player12_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player12_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player12_neck01_Grade") + 1);
@@ -844,7 +844,7 @@ public partial class inven_Button : MonoBehaviour {
 
 					}
 				}
-				if (SecurityPlayerPrefs.GetInt ("Player13_neck01_Grade") - 1 <= 5) {
+				else if (SecurityPlayerPrefs.GetInt ("Player13_neck01_Grade") - 1 <= 5) {
 					if (Up >= Chance_Armor_low) {
 						SecurityPlayerPrefs.SetInt ("Player13_neck_DEF", SecurityPlayerPrefs.GetInt ("Player13_neck_DEF") + 10);
 						SecurityPlayerPrefs.SetInt ("Player13_neck01_Grade", SecurityPlayerPrefs.GetInt ("Player13_neck01_Grade") + 1);
