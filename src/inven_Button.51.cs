@@ -78,11 +78,9 @@ public partial class inven_Button : MonoBehaviour {
                     SecurityPlayerPrefs.SetFloat("Player01_Skill_Duration", 1.0f);
                 }
             }
-            // This check runs after the high-tier block and reads the grade afresh, so it sees any
-            // change made there. A high-tier success always leaves the shown grade at 7 or more,
-            // which keeps this block from also stepping the item on the same click. Shown +5 and
-            // below roll against Chance_Armor_low.
-            if (SecurityPlayerPrefs.GetInt("Player01_neck02_Grade") - 1 <= 5)
+            // This check runs only when the high-tier block did not, so one click steps the item
+            // at most once. Shown +5 and below roll against Chance_Armor_low.
+            else if (SecurityPlayerPrefs.GetInt("Player01_neck02_Grade") - 1 <= 5)
             {
                 // A success in this tier raises grade and defence but leaves ATT_PLUS_NECK as it
                 // was. The attack bonus is only set by a high-tier success.
@@ -192,9 +190,9 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player02_Skill_Duration", 1.0f);
                     }
                 }
-                // This must stay after the high-tier block, because it reads the grade that block
-                // may have just changed.
-                if (SecurityPlayerPrefs.GetInt("Player02_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block did not, so one click steps the item at
+                // most once.
+                else if (SecurityPlayerPrefs.GetInt("Player02_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -284,9 +282,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player03_Skill_Duration", 1.0f);
                     }
                 }
-                // This reads the grade after the high-tier block above has run, so the order of
-                // the two tier checks matters.
-                if (SecurityPlayerPrefs.GetInt("Player03_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block above did not.
+                else if (SecurityPlayerPrefs.GetInt("Player03_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -374,8 +371,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player04_Skill_Duration", 1.0f);
                     }
                 }
-                // The high-tier block runs first; this test sees its result.
-                if (SecurityPlayerPrefs.GetInt("Player04_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block did not.
+                else if (SecurityPlayerPrefs.GetInt("Player04_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -465,8 +462,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player05_Skill_Duration", 1.0f);
                     }
                 }
-                // This sees the grade as left by the high-tier block directly above.
-                if (SecurityPlayerPrefs.GetInt("Player05_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block directly above did not.
+                else if (SecurityPlayerPrefs.GetInt("Player05_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -556,8 +553,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player06_Skill_Duration", 1.0f);
                     }
                 }
-                // This must follow the high-tier block, whose writes it reads.
-                if (SecurityPlayerPrefs.GetInt("Player06_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block did not.
+                else if (SecurityPlayerPrefs.GetInt("Player06_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -647,7 +644,7 @@ public partial class inven_Button : MonoBehaviour {
                     }
                 }
                 // This reads the grade after the high-tier check above.
-                if (SecurityPlayerPrefs.GetInt("Player07_neck02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -736,8 +733,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player08_Skill_Duration", 1.0f);
                     }
                 }
-                // This tier test sees any grade change made by the block above.
-                if (SecurityPlayerPrefs.GetInt("Player08_neck02_Grade") - 1 <= 5)
+                // This tier test runs only when the block above did not.
+                else if (SecurityPlayerPrefs.GetInt("Player08_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -827,8 +824,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player09_Skill_Duration", 1.0f);
                     }
                 }
-                // This runs after, and reads the result of, the high-tier block.
-                if (SecurityPlayerPrefs.GetInt("Player09_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block did not.
+                else if (SecurityPlayerPrefs.GetInt("Player09_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -916,8 +913,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player10_Skill_Duration", 1.0f);
                     }
                 }
-                // The high-tier block runs first, and this test reads what it wrote.
-                if (SecurityPlayerPrefs.GetInt("Player10_neck02_Grade") - 1 <= 5)
+                // This test runs only when the high-tier block did not.
+                else if (SecurityPlayerPrefs.GetInt("Player10_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -1007,8 +1004,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player11_Skill_Duration", 1.0f);
                     }
                 }
-                // This sees the grade as left by the high-tier block above.
-                if (SecurityPlayerPrefs.GetInt("Player11_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block above did not.
+                else if (SecurityPlayerPrefs.GetInt("Player11_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -1097,9 +1094,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player12_Skill_Duration", 1.0f);
                     }
                 }
-                // This must follow the high-tier block, since it reads the grade that block may
-                // have changed.
-                if (SecurityPlayerPrefs.GetInt("Player12_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block did not.
+                else if (SecurityPlayerPrefs.GetInt("Player12_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -1188,8 +1184,8 @@ public partial class inven_Button : MonoBehaviour {
                         SecurityPlayerPrefs.SetFloat("Player13_Skill_Duration", 1.0f);
                     }
                 }
-                // This reads the grade after the high-tier block has run.
-                if (SecurityPlayerPrefs.GetInt("Player13_neck02_Grade") - 1 <= 5)
+                // This runs only when the high-tier block did not.
+                else if (SecurityPlayerPrefs.GetInt("Player13_neck02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
