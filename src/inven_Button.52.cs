@@ -63,13 +63,10 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player01_Skill_Duration",1.0f);
 					}
 				}
-				// The grade is read again here, after the high-grade block may have changed it.
-				// After a high-grade success it is +7 or more, so this block is skipped. After a
-				// high-grade failure the stored grade is 0 (shown -1), so this block also runs,
-				// with the same roll. A roll below Chance_Armor_high that still reaches
-				// Chance_Armor_low then takes the stored grade from 0 to 1 and adds another 10
-				// defence.
-				if((SecurityPlayerPrefs.GetInt("Player01_neck03_Grade")-1) <= 5){
+				// This block runs only when the high-grade block above did not. After a high-grade
+				// success or failure it is skipped, so the same roll is never applied twice to
+				// one item in a call.
+				else if((SecurityPlayerPrefs.GetInt("Player01_neck03_Grade")-1) <= 5){
 					// Below +6 the threshold is Chance_Armor_low. Success here leaves
 					// ATT_PLUS_NECK as it is. The attack bonus only changes on a success at +6 or
 					// above, or on a reset.
@@ -147,7 +144,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player02_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player02_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player02_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player02_neck_DEF",(SecurityPlayerPrefs.GetInt("Player02_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player02_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player02_neck03_Grade")+1));
@@ -202,7 +199,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player03_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player03_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player03_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player03_neck_DEF",(SecurityPlayerPrefs.GetInt("Player03_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player03_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player03_neck03_Grade")+1));
@@ -257,7 +254,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player04_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player04_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player04_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player04_neck_DEF",(SecurityPlayerPrefs.GetInt("Player04_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player04_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player04_neck03_Grade")+1));
@@ -312,7 +309,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player05_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player05_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player05_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player05_neck_DEF",(SecurityPlayerPrefs.GetInt("Player05_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player05_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player05_neck03_Grade")+1));
@@ -367,7 +364,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player06_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player06_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player06_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player06_neck_DEF",(SecurityPlayerPrefs.GetInt("Player06_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player06_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player06_neck03_Grade")+1));
@@ -421,7 +418,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player07_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player07_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player07_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player07_neck_DEF",(SecurityPlayerPrefs.GetInt("Player07_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player07_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player07_neck03_Grade")+1));
@@ -476,7 +473,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player08_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player08_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player08_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player08_neck_DEF",(SecurityPlayerPrefs.GetInt("Player08_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player08_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player08_neck03_Grade")+1));
@@ -530,7 +527,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player09_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player09_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player09_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player09_neck_DEF",(SecurityPlayerPrefs.GetInt("Player09_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player09_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player09_neck03_Grade")+1));
@@ -585,7 +582,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player10_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player10_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player10_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player10_neck_DEF",(SecurityPlayerPrefs.GetInt("Player10_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player10_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player10_neck03_Grade")+1));
@@ -639,7 +636,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player11_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player11_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player11_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player11_neck_DEF",(SecurityPlayerPrefs.GetInt("Player11_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player11_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player11_neck03_Grade")+1));
@@ -693,7 +690,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player12_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player12_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player12_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player12_neck_DEF",(SecurityPlayerPrefs.GetInt("Player12_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player12_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player12_neck03_Grade")+1));
@@ -748,7 +745,7 @@ public partial class inven_Button : MonoBehaviour {
 						SecurityPlayerPrefs.SetFloat("Player13_Skill_Duration",1.0f);
 					}
 				}
-				if((SecurityPlayerPrefs.GetInt("Player13_neck03_Grade")-1) <= 5){
+				else if((SecurityPlayerPrefs.GetInt("Player13_neck03_Grade")-1) <= 5){
 					if(Up >= Chance_Armor_low ){
 						SecurityPlayerPrefs.SetInt("Player13_neck_DEF",(SecurityPlayerPrefs.GetInt("Player13_neck_DEF")+10));
 						SecurityPlayerPrefs.SetInt("Player13_neck03_Grade",(SecurityPlayerPrefs.GetInt("Player13_neck03_Grade")+1));
