@@ -73,9 +73,9 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier: stored grade 6 or less, shown +5 and below, tested against
-                // Chance_Armor_low. This is a separate if that reads the grade again after the
-                // high tier has run.
-                if (SecurityPlayerPrefs.GetInt("Player01_neck04_Grade") - 1 <= 5)
+                // Chance_Armor_low. It runs only when the high tier did not, so a high-tier
+                // failure is not rolled again here.
+                else if (SecurityPlayerPrefs.GetInt("Player01_neck04_Grade") - 1 <= 5)
                 {
                     // A success here leaves the attack bonus as it is. Only the high tier sets it.
                     if (Up >= Chance_Armor_low)
@@ -172,8 +172,8 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                // Reads Player02's grade again, so it sees the result of the high-tier step above.
-                if (SecurityPlayerPrefs.GetInt("Player02_neck04_Grade") - 1 <= 5)
+                // Runs only when Player02's high-tier step above did not.
+                else if (SecurityPlayerPrefs.GetInt("Player02_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -252,7 +252,7 @@ public partial class inven_Button : MonoBehaviour
 
                 // The low tier covers stored 6 and below. Stored 6 and stored 7 fall on opposite
                 // sides, so only one of the two tier tests passes before the roll.
-                if (SecurityPlayerPrefs.GetInt("Player03_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -329,7 +329,7 @@ public partial class inven_Button : MonoBehaviour
 
                 // This must stay after the high-tier block. A hero lifted here from shown +5 to +6
                 // has already passed the high test and gets no second roll.
-                if (SecurityPlayerPrefs.GetInt("Player04_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -404,8 +404,8 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                // The low tier re-reads Player05's grade after the high-tier step.
-                if (SecurityPlayerPrefs.GetInt("Player05_neck04_Grade") - 1 <= 5)
+                // The low tier runs only when Player05's high-tier step did not.
+                else if (SecurityPlayerPrefs.GetInt("Player05_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -482,7 +482,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player06.
-                if (SecurityPlayerPrefs.GetInt("Player06_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -557,7 +557,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player07.
-                if (SecurityPlayerPrefs.GetInt("Player07_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -633,7 +633,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player08.
-                if (SecurityPlayerPrefs.GetInt("Player08_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -708,7 +708,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player09.
-                if (SecurityPlayerPrefs.GetInt("Player09_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -783,7 +783,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player10.
-                if (SecurityPlayerPrefs.GetInt("Player10_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -858,7 +858,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player11.
-                if (SecurityPlayerPrefs.GetInt("Player11_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -933,7 +933,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player12.
-                if (SecurityPlayerPrefs.GetInt("Player12_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
@@ -1009,7 +1009,7 @@ public partial class inven_Button : MonoBehaviour
                 }
 
                 // Low tier for Player13.
-                if (SecurityPlayerPrefs.GetInt("Player13_neck04_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_neck04_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_Armor_low)
                     {
