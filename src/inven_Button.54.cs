@@ -398,14 +398,11 @@ public partial class inven_Button : MonoBehaviour
 		ring01_Info.SetActive(false);
 		ring01_Sell_info.SetActive(false);
 		
-		// Each item's lines are expected to use its own prefix. This block is checked against the
-		// neck group further down.
 		ring02_EquipFull_info.SetActive(false);
 		ring02_Equip_info.SetActive(false);
 		ring02_DisableInfo.SetActive(false);
 		ring02_Info.SetActive(false);
-		// This line hides neck02's sell panel; neck02_Sell_info is set inactive again below.
-		neck02_Sell_info.SetActive(false);
+		ring02_Sell_info.SetActive(false);
 
 		ring03_EquipFull_info.SetActive(false);
 		ring03_Equip_info.SetActive(false);
