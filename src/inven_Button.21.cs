@@ -141,7 +141,7 @@ public partial class inven_Button : MonoBehaviour
             }
         }
 
-        if (SecurityPlayerPrefs.GetInt(gradeKey) - 1 <= 5)
+        else if (SecurityPlayerPrefs.GetInt(gradeKey) - 1 <= 5)
         {
             if (Up >= Chance_low)
             {

@@ -77,9 +77,9 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                // This check reads the grade again after the block above may have changed it.
-                // Entry at +5 or below lands here and rolls against the lower tier.
-                if (SecurityPlayerPrefs.GetInt("Player01_Weapon05_02_Grade") - 1 <= 5)
+                // This check runs only when the block above did not, so a weapon destroyed there is
+                // not rolled again. Entry at +5 or below lands here and rolls against the lower tier.
+                else if (SecurityPlayerPrefs.GetInt("Player01_Weapon05_02_Grade") - 1 <= 5)
                 {
                     // A win at +5 moves the weapon to +6, so its next attempt uses Chance_high.
                     if (Up >= Chance_low)
@@ -156,7 +156,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player02_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player02_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -227,7 +227,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player03_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player03_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -298,7 +298,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player04_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -367,7 +367,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player05_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -436,7 +436,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player06_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player06_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -506,7 +506,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player07_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player07_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -576,7 +576,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player08_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player08_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -646,7 +646,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player09_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player09_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -716,7 +716,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player10_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player10_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -786,7 +786,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player11_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player11_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -856,7 +856,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player12_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player12_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
@@ -926,7 +926,7 @@ public partial class inven_Button : MonoBehaviour
                     }
                 }
 
-                if (SecurityPlayerPrefs.GetInt("Player13_Weapon05_02_Grade") - 1 <= 5)
+                else if (SecurityPlayerPrefs.GetInt("Player13_Weapon05_02_Grade") - 1 <= 5)
                 {
                     if (Up >= Chance_low)
                     {
