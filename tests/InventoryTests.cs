@@ -52,6 +52,19 @@ public class InventoryTests
     }
 
     [Fact]
+    public void AHighTierFailureIsNotRolledAgainInTheLowTier()
+    {
+        Play.Start("set Start_Point player01_Play true", "prefs UpSpell 2", "prefs Player01_Weapon01_02_Grade 7",
+            "prefs Player01_Weapon05_01_Grade 8", "prefs Player01_ATT 70", "set inven_Button Chance_high 101",
+            "set inven_Button Chance_low 1", "click inven_Button weapon01_02_Up_Yes");
+        Assert.Equal("Player01_Weapon01_02_Grade = 0", Play.Run("get Player01_Weapon01_02_Grade"));
+        Assert.Equal("Player01_ATT = 0", Play.Run("get Player01_ATT"));
+        Play.Run("click inven_Button Weapon05_01_Up_Yes");
+        Assert.Equal("Player01_Weapon05_01_Grade = 0", Play.Run("get Player01_Weapon05_01_Grade"));
+        Assert.Equal("Player01_ATT = 0", Play.Run("get Player01_ATT"));
+    }
+
+    [Fact]
     public void TheHpBarAndLabelSumTheBaseAndAllEightSlotBonuses()
     {
         Play.Start("set Start_Point player01_Play true", "prefs Player01_MaxHP_Plus_armor 10.0",

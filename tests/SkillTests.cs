@@ -67,6 +67,8 @@ public class SkillTests
         Assert.Equal("MP_Label: active, text \"8\"", Play.Run("show MP_Label"));
         Play.Run("wait 2.02");
         Assert.DoesNotContain(": active", Play.Run("show " + weapon + "(Clone)"));
+        Play.Run("wait 8", "click " + skill + " SkillButton");
+        Assert.Equal(weapon + "(Clone): active", Play.Run("show " + weapon + "(Clone)"));
     }
 
     [Fact]
